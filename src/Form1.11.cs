@@ -286,7 +286,7 @@ namespace main
             Tip_MK.Text = CPU_Name.Text;
             // Chip pictures are loaded from an img folder beside the executable. Image.FromFile
             // throws if the named file is missing, and this method does not catch it.
-            string path = AppDomain.CurrentDomain.BaseDirectory + "\\img";
+            string path = AppDomain.CurrentDomain.BaseDirectory + "/img";
             
             // AVR ATmega8A
             if ((Tip_MK.Text == "ATmega8A") || (Tip_MK.Text == "ATmega328P"))
@@ -380,11 +380,11 @@ namespace main
                 // ATmega328P shares the ATmega8A pictures.
                 if (MK_tqfp.Checked == true)
                 {
-                    Pic_MK.Image = System.Drawing.Image.FromFile(path + "\\atmega8a_qfp.jpg");
+                    Pic_MK.Image = System.Drawing.Image.FromFile(path + "/atmega8a_qfp.jpg");
                 }
                 else
                 {
-                    Pic_MK.Image = System.Drawing.Image.FromFile(path + "\\atmega8a.jpg");
+                    Pic_MK.Image = System.Drawing.Image.FromFile(path + "/atmega8a.jpg");
                 }
 
             }
@@ -511,11 +511,11 @@ namespace main
 
                 if (MK_tqfp.Checked == true)
                 {
-                    Pic_MK.Image = System.Drawing.Image.FromFile(path + "\\atmega16_qfp.jpg");
+                    Pic_MK.Image = System.Drawing.Image.FromFile(path + "/atmega16_qfp.jpg");
                 }
                 else
                 {
-                    Pic_MK.Image = System.Drawing.Image.FromFile(path + "\\atmega16.jpg");
+                    Pic_MK.Image = System.Drawing.Image.FromFile(path + "/atmega16.jpg");
                 }
             }
         }

@@ -77,18 +77,6 @@ namespace main
         private ComboBox LCD_1602_text_y;
         private ComboBox LCD_1602_text_x;
 
-        // Матрицы для автоматического позиционирования флажков. По одному видит содержимое какого пина в определённом порту.
-        string[] PORTA;
-        /// <summary>
-        /// These arrays, together with PORTA, hold one entry per pin and are read at indices 0 to
-        /// 7. Each one therefore needs at least eight elements before a port test reads it. An
-        /// entry holds the tag of the line that owns the pin, such as "LCDRS" or "LCD_E", or the
-        /// four-letter string "null" when the pin is free. The tests compare entries against that
-        /// string, not against a null reference.
-        /// </summary>
-        string[] PORTB;
-        string[] PORTC;
-        string[] PORTD;
         // Функция сброса флажков в определённом разрезе.
         private void lcd_1602_reset_pins(string type)
         {

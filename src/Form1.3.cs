@@ -6,17 +6,6 @@ namespace main
     public partial class Form1 : Form
     {
         /// <summary>
-        /// One slot per bit of each port, indexed by bit number 0 to 7. A slot holds the text key
-        /// of the function using that pin ("1W", "74RES", "TFTRS", "TFTA0" appear here) or the text
-        /// "null" for a free pin. The pin tests compare against that text, so a slot still holding
-        /// the default null reference counts as taken, not free.
-        /// </summary>
-        private string[] PORTA = new string[8];
-        private string[] PORTB = new string[8];
-        private string[] PORTC = new string[8];
-        private string[] PORTD = new string[8];
-
-        /// <summary>
         /// CheckedChanged fires both on the button that loses the check and on the one that gains
         /// it. Only the gaining button records its bit, so the losing one must not record anything.
         /// </summary>

@@ -88,10 +88,10 @@ namespace main
                 SPI_PR.Enabled        = false;
             }
             //--------изображение
-            String path_indicator_led = System.AppDomain.CurrentDomain.BaseDirectory + "\\img";
+            String path_indicator_led = System.AppDomain.CurrentDomain.BaseDirectory + "/img";
             if(R74HC595_support_lcd.Checked == false)
             {
-                R74HC595_img.Image = System.Drawing.Image.FromFile(path_indicator_led + "\\74hc595.jpg");
+                R74HC595_img.Image = System.Drawing.Image.FromFile(path_indicator_led + "/74hc595.jpg");
             }
             //----------------
         }
@@ -1068,8 +1068,8 @@ namespace main
                 LCD1602_port_D5.SelectedIndex = 0;
                 LCD1602_port_D6.SelectedIndex = 0;
                 LCD1602_port_D7.SelectedIndex = 0;
-                String path_app = System.AppDomain.CurrentDomain.BaseDirectory + "\\img";
-                R74HC595_img.Image = System.Drawing.Image.FromFile(path_app + "\\74hc595.jpg");
+                String path_app = System.AppDomain.CurrentDomain.BaseDirectory + "/img";
+                R74HC595_img.Image = System.Drawing.Image.FromFile(path_app + "/74hc595.jpg");
                 R74HC595_support_lcd.Checked = false;
             }
             else

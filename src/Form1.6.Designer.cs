@@ -136,14 +136,14 @@ namespace main
 
         private void R74HC595_support_lcd_CheckedChanged(object sender, EventArgs e)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
+            string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
             if (R74HC595_support_lcd.Checked == false)
             {
-                R74HC595_img.Image = Image.FromFile(@str + "\\74hc595.jpg");
+                R74HC595_img.Image = Image.FromFile(@str + "/74hc595.jpg");
             }
             else
             {
-                R74HC595_img.Image = Image.FromFile(@str + "\\74hc595_lcd.jpg");
+                R74HC595_img.Image = Image.FromFile(@str + "/74hc595_lcd.jpg");
             }
         }
 
@@ -229,22 +229,22 @@ namespace main
 
         private void MK_tqfp_CheckedChanged(object sender, EventArgs e)
         {
-            string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
+            string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
             if (MK_tqfp.Checked)
             {
                 switch (CPU_Name.Text)
                 {
                     case "ATmega8A":
-                        Pic_MK.Image = Image.FromFile(@str + "\\atmega8a_qfp.jpg");
+                        Pic_MK.Image = Image.FromFile(@str + "/atmega8a_qfp.jpg");
                         break;
                     case "ATmega328P":
-                        Pic_MK.Image = Image.FromFile(@str + "\\atmega8a_qfp.jpg");
+                        Pic_MK.Image = Image.FromFile(@str + "/atmega8a_qfp.jpg");
                         break;
                     case "ATmega16":
-                        Pic_MK.Image = Image.FromFile(@str + "\\atmega16_qfp.jpg");
+                        Pic_MK.Image = Image.FromFile(@str + "/atmega16_qfp.jpg");
                         break;
                     case "ATmega32":
-                        Pic_MK.Image = Image.FromFile(@str + "\\atmega16_qfp.jpg");
+                        Pic_MK.Image = Image.FromFile(@str + "/atmega16_qfp.jpg");
                         break;
                 }
             }
@@ -253,16 +253,16 @@ namespace main
                 switch (CPU_Name.Text)
                 {
                     case "ATmega8A":
-                        Pic_MK.Image = Image.FromFile(@str + "\\atmega8a.jpg");
+                        Pic_MK.Image = Image.FromFile(@str + "/atmega8a.jpg");
                         break;
                     case "ATmega328P":
-                        Pic_MK.Image = Image.FromFile(@str + "\\atmega328p.jpg");
+                        Pic_MK.Image = Image.FromFile(@str + "/atmega328p.jpg");
                         break;
                     case "ATmega16":
-                        Pic_MK.Image = Image.FromFile(@str + "\\atmega16.jpg");
+                        Pic_MK.Image = Image.FromFile(@str + "/atmega16.jpg");
                         break;
                     case "ATmega32":
-                        Pic_MK.Image = Image.FromFile(@str + "\\atmega16.jpg");
+                        Pic_MK.Image = Image.FromFile(@str + "/atmega16.jpg");
                         break;
                 }
             }
@@ -292,8 +292,8 @@ namespace main
 
             del_pin("XTAL1");
             del_pin("XTAL2");
-            string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
-            Pic_mk_takt.Image = Image.FromFile(@str + "\\input_rc.jpg");
+            string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+            Pic_mk_takt.Image = Image.FromFile(@str + "/input_rc.jpg");
         }
 
         private void OUT_kvarz_CheckedChanged(object sender, EventArgs e)
@@ -305,16 +305,16 @@ namespace main
                 set_pin("XTAL1", "B", "6");
                 set_pin("XTAL2", "B", "7");
 
-                string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
-                Pic_mk_takt.Image = Image.FromFile(@str + "\\quarz.jpg");
+                string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+                Pic_mk_takt.Image = Image.FromFile(@str + "/quarz.jpg");
             }
             else
             {
 
                 del_pin("XTAL1");
                 del_pin("XTAL2");
-                string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
-                Pic_mk_takt.Image = Image.FromFile(@str + "\\quarz.jpg");
+                string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+                Pic_mk_takt.Image = Image.FromFile(@str + "/quarz.jpg");
 
 
             }
@@ -329,16 +329,16 @@ namespace main
                 del_pin("XTAL2");
                 set_pin("XTAL1", "B", "6");
 
-                string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
-                Pic_mk_takt.Image = Image.FromFile(@str + "\\out_rc.jpg");
+                string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+                Pic_mk_takt.Image = Image.FromFile(@str + "/out_rc.jpg");
             }
             else
             {
 
                 del_pin("XTAL1");
                 del_pin("XTAL2");
-                string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
-                Pic_mk_takt.Image = Image.FromFile(@str + "\\out_rc.jpg");
+                string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+                Pic_mk_takt.Image = Image.FromFile(@str + "/out_rc.jpg");
 
 
             }
@@ -353,16 +353,16 @@ namespace main
                 del_pin("XTAL2");
                 set_pin("XTAL1", "B", "6");
 
-                string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
-                Pic_mk_takt.Image = Image.FromFile(@str + "\\out_takt.jpg");
+                string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+                Pic_mk_takt.Image = Image.FromFile(@str + "/out_takt.jpg");
             }
             else
             {
 
                 del_pin("XTAL1");
                 del_pin("XTAL2");
-                string str = AppDomain.CurrentDomain.BaseDirectory + "\\img";
-                Pic_mk_takt.Image = Image.FromFile(@str + "\\out_takt.jpg");
+                string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+                Pic_mk_takt.Image = Image.FromFile(@str + "/out_takt.jpg");
 
 
             }
