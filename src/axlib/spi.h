@@ -80,4 +80,12 @@ void SPI_init(SPI_InitTypeDef *init)
 	SPCR = spcr;
 }
 
+// Ведущий: передаёт байт и возвращает принятый
+u8 SPI_transfer(u8 data)
+{
+	SPDR = data;
+	while (!(SPSR & (1 << SPIF)));
+	return SPDR;
+}
+
 #endif /* SPI_H_ */
