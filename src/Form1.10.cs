@@ -393,14 +393,15 @@ namespace main
                 // SQW/OUT
                 if (DS3231_SQW_OUT_OnOff.Checked)
                 {
-                    // As with DS1307, ds3231_init is written only inside the frequency branch that
-                    // matches. When SQW is off, no ds3231_init line comes from this block.
+                    // As with DS1307, ds3231_init is written together with the SQW setting of the
+                    // frequency branch that matches.
                     if (DS3231_SQW_OUT_chastota.Text == "1") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 1Гц\nds3231_sqw_on(DS3231_SQW_OUT_1HZ);\n";
                     if (DS3231_SQW_OUT_chastota.Text == "1000") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 1000Гц\nds3231_sqw_on(DS3231_SQW_OUT_1KHZ);\n";
                     if (DS3231_SQW_OUT_chastota.Text == "4096") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 4096Гц\nds3231_sqw_on(DS3231_SQW_OUT_4KHZ);\n";
                     if (DS3231_SQW_OUT_chastota.Text == "8193") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 8193Гц\nds3231_sqw_on(DS3231_SQW_OUT_8KHZ);\n";
                     
                 }
+                else A1 += "\n// Инициализация DS3231\nds3231_init();\n";
                 // TN32KHZ
                 if (EN32KHZ_OnOff.Checked)
                 {

@@ -155,8 +155,8 @@ namespace main
                             break;
                         case 4:
                             // Фузбиты ATmega8A
-                            FUSE_0.Text = "1";
-                            FUSE_0.ForeColor = Color.Black;
+                            FUSE_0.Text = "0";
+                            FUSE_0.ForeColor = Color.Red;
                             FUSE_1.Text = "0";
                             FUSE_1.ForeColor = Color.Red;
                             FUSE_2.Text = "1";
@@ -212,11 +212,14 @@ namespace main
                     if ((a >= 900000) && (a < 3000000)) a = 2;
                     if ((a >= 3000000) && (a < 8000000)) a = 3;
                     if ((a >= 8000000) && (a <= 12000000)) a = 4;
+                    // Every case here has SUT1 SUT0 = 0,0, the C in 0xC5..0xC8.
+                    FUZE_SUT_1.Text = "0";
+                    FUZE_SUT_1.ForeColor = Color.Red;
+                    FUZE_SUT_0.Text = "0";
+                    FUZE_SUT_0.ForeColor = Color.Red;
                     switch (a)
                     {
-                        // This branch does not write FUZE_SUT_1 or FUZE_SUT_0, so they keep
-                        // whatever the last branch left. FUSE_3..FUSE_0 = 0,1,0,1 gives the 5 in
-                        // 0xC5.
+                        // FUSE_3..FUSE_0 = 0,1,0,1 gives the 5 in 0xC5.
                         case 1:
                             // Фузбиты ATmega8A
                             FUSE_0.Text = "1";
@@ -485,18 +488,18 @@ namespace main
                 {
                     // The boxes are unchecked before being disabled so no choice stays selected
                     // behind a locked control.
-                    I2C_sda_bit_3.Checked = false;
-                    I2C_sda_bit_4.Checked = false;
                     I2C_sda_bit_5.Checked = false;
-                    I2C_scl_bit_3.Checked = false;
-                    I2C_scl_bit_4.Checked = false;
+                    I2C_sda_bit_6.Checked = false;
+                    I2C_sda_bit_7.Checked = false;
                     I2C_scl_bit_5.Checked = false;
-                    I2C_sda_bit_3.Enabled = false;
-                    I2C_sda_bit_4.Enabled = false;
+                    I2C_scl_bit_6.Checked = false;
+                    I2C_scl_bit_7.Checked = false;
                     I2C_sda_bit_5.Enabled = false;
-                    I2C_scl_bit_3.Enabled = false;
-                    I2C_scl_bit_4.Enabled = false;
+                    I2C_sda_bit_6.Enabled = false;
+                    I2C_sda_bit_7.Enabled = false;
                     I2C_scl_bit_5.Enabled = false;
+                    I2C_scl_bit_6.Enabled = false;
+                    I2C_scl_bit_7.Enabled = false;
                     // SPI here sits on B4–B7. The old marks are deleted first so the ATmega8A's
                     // B2–B5 layout does not linger.
                     del_pin("MOSI");

@@ -80,6 +80,7 @@ namespace main
         private void V_lib_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             int speed_cpu    = Convert.ToInt32(CPU_Speed.Text, 10);
+            if (Znachenie.Text == "МГц") speed_cpu = speed_cpu * 1000000;
             int prescaler    = 1;
             SPI_PR.Text      = Convert.ToString(speed_cpu / prescaler);
             if(SPI_OnOff.Checked == false)
@@ -678,6 +679,10 @@ namespace main
                 del_pin("SS");
                 ST7735_OnOff.Enabled = true;
                 SPI_mode.Text = "Master";
+                if(I2C_OnOff.Checked == true)
+                {
+                    I2C_reset_spi_pins(Tip_MK.Text);
+                }
                 //----------------
             }
         }
@@ -1107,22 +1112,34 @@ namespace main
         //--------------------------------------------
         private void LCD1602_port_E_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            lcd_1602_port_test_all();
+            if (LCD1602_port_E.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
         }
         //--------------------------------------------
         private void LCD1602_port_D4_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            lcd_1602_port_test_all();
+            if (LCD1602_port_D4.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
         }
         //--------------------------------------------
         private void LCD1602_port_D5_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            lcd_1602_port_test_all();
+            if (LCD1602_port_D5.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
         }
         //--------------------------------------------
         private void LCD1602_port_D6_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            lcd_1602_port_test_all();
+            if (LCD1602_port_D6.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
         }
         //--------------------------------------------
     }

@@ -8,7 +8,10 @@ namespace main
     {
         private void LCD1602_port_D7_SelectedIndexChanged(object sender, EventArgs e)
         {
-            lcd_1602_port_test_all();
+            if (LCD1602_port_D7.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
         }
 
         private void ST7735_OnOff_CheckedChanged(object sender, EventArgs e)
@@ -73,6 +76,7 @@ namespace main
                 del_pin("MOSI");
                 del_pin("MISO");
                 del_pin("SCK");
+                del_pin("SS");
             }
         }
 
@@ -378,6 +382,8 @@ namespace main
 
             FUZE_SUT_1.Text = "1";
             FUZE_SUT_1.ForeColor = Color.Black;
+            FUZE_SUT_0.Text = "0";
+            FUZE_SUT_0.ForeColor = Color.Red;
 
             FUSE_bit.Text = "0xEF";
         }
