@@ -7,12 +7,6 @@ namespace main.Tests
     /// <summary>I2C with the EEPROM and clocks on it, and 1-Wire with the DS1820.</summary>
     public class BusTests
     {
-        static void AssertPin(Form form, string pin, string text, bool enabled)
-        {
-            Assert.Equal(text, form.TextOf(pin + "_val"));
-            Assert.Equal(enabled, form.Get<Label>(pin).Enabled);
-        }
-
         [Fact]
         public void I2c_ReservesChosenPinsWithoutClash_AndOffFreesThemAndItsChips()
         {
@@ -22,14 +16,14 @@ namespace main.Tests
                 Assert.True(form.Get<ComboBox>("I2C_sda_port").Enabled);
                 form.Select("I2C_sda_port", "C");
                 form.Check("I2C_sda_bit_4");
-                AssertPin(form, "PC4", "SDA", false);
+                form.AssertPin("PC4", "SDA", false);
                 form.Select("I2C_scl_port", "C");
                 Assert.False(form.Get<RadioButton>("I2C_scl_bit_4").Enabled);
                 form.Check("I2C_scl_bit_5");
-                AssertPin(form, "PC5", "SCL", false);
+                form.AssertPin("PC5", "SCL", false);
                 form.Check("I2C_sda_bit_3");
-                AssertPin(form, "PC4", "Плав", true);
-                AssertPin(form, "PC3", "SDA", false);
+                form.AssertPin("PC4", "Плав", true);
+                form.AssertPin("PC3", "SDA", false);
 
                 form.Check("DS1307_OnOff");
                 form.Check("AT24Cx_OnOff");
@@ -40,8 +34,8 @@ namespace main.Tests
                 Assert.Contains("#define SCL\t\t\t\t5", init);
 
                 form.Check("I2C_OnOff", false);
-                AssertPin(form, "PC3", "Плав", true);
-                AssertPin(form, "PC5", "Плав", true);
+                form.AssertPin("PC3", "Плав", true);
+                form.AssertPin("PC5", "Плав", true);
                 foreach (var chip in new[] { "DS1307_OnOff", "DS3231_OnOff", "AT24Cx_OnOff" })
                 {
                     Assert.False(form.Get<CheckBox>(chip).Checked);
@@ -141,7 +135,7 @@ namespace main.Tests
                 form.Check("W1_OnOff");
                 form.Select("W1_port", "D");
                 form.Check("W1_pin_5");
-                AssertPin(form, "PD5", "1W", false);
+                form.AssertPin("PD5", "1W", false);
                 form.Check("DS1820_OnOff");
                 string main = form.Create(Ui.NewFolder());
                 string init = Ui.MainInit(main);

@@ -9,12 +9,6 @@ namespace main.Tests
     /// <summary>The chip and its clock, and the slips mended in them and around them.</summary>
     public class ChipClockTests
     {
-        static void AssertPin(Form form, string pin, string text, bool enabled)
-        {
-            Assert.Equal(text, form.TextOf(pin + "_val"));
-            Assert.Equal(enabled, form.Get<Label>(pin).Enabled);
-        }
-
         /// <summary>The low fuse byte the bits on screen spell: BODLEVEL BODEN SUT1 SUT0 CKSEL3..0.</summary>
         static string Spelled(Form form)
         {
@@ -36,17 +30,17 @@ namespace main.Tests
                 Assert.Contains("A", form.Get<ComboBox>("W1_port").Items.Cast<string>());
                 Assert.Contains("A", form.Get<ComboBox>("LCD1602_port_RS").Items.Cast<string>());
                 foreach (var pin in new[] { "PA0", "PA7", "PC6", "PC7" }) Assert.True(form.Get<Label>(pin).Enabled);
-                AssertPin(form, "PB4", "SS", false);
-                AssertPin(form, "PB7", "SCK", false);
-                AssertPin(form, "PB2", "Плав", true);
+                form.AssertPin("PB4", "SS", false);
+                form.AssertPin("PB7", "SCK", false);
+                form.AssertPin("PB2", "Плав", true);
 
                 form.Select("CPU_Name", "ATmega8A");
                 Assert.DoesNotContain("A", form.Get<ComboBox>("W1_port").Items.Cast<string>());
                 Assert.DoesNotContain("A", form.Get<ComboBox>("I2C_sda_port").Items.Cast<string>());
                 foreach (var pin in new[] { "PA0", "PA7", "PC6", "PC7" }) Assert.False(form.Get<Label>(pin).Enabled);
-                AssertPin(form, "PB2", "SS", false);
-                AssertPin(form, "PB5", "SCK", false);
-                AssertPin(form, "PB7", "Плав", true);
+                form.AssertPin("PB2", "SS", false);
+                form.AssertPin("PB5", "SCK", false);
+                form.AssertPin("PB7", "Плав", true);
 
                 var picture = form.Get<PictureBox>("Pic_MK");
                 Image before = picture.Image;
@@ -70,8 +64,8 @@ namespace main.Tests
 
                 form.Check("OUT_kvarz");
                 Assert.Equal("Гц", form.TextOf("Znachenie"));
-                AssertPin(form, "PB6", "XTAL1", false);
-                AssertPin(form, "PB7", "XTAL2", false);
+                form.AssertPin("PB6", "XTAL1", false);
+                form.AssertPin("PB7", "XTAL2", false);
                 foreach (var speed in new[] { "400000", "1000000", "16000000" })
                 {
                     Speed(form, speed);
@@ -82,14 +76,14 @@ namespace main.Tests
                 Assert.Equal("400000", form.TextOf("CPU_Speed"));
 
                 form.Check("OUT_RC");
-                AssertPin(form, "PB7", "Плав", true);
+                form.AssertPin("PB7", "Плав", true);
                 Speed(form, "8000000");
                 Assert.Equal("0xC8", form.TextOf("FUSE_bit"));
                 Speed(form, "20000000");
                 Assert.Equal("100000", form.TextOf("CPU_Speed"));
 
                 form.Check("IN_takt");
-                AssertPin(form, "PB6", "Плав", true);
+                form.AssertPin("PB6", "Плав", true);
                 Assert.Equal("МГц", form.TextOf("Znachenie"));
             }
         }
@@ -122,7 +116,7 @@ namespace main.Tests
             {
                 form.Check("ST7735_OnOff");
                 form.Check("ST7735_OnOff", false);
-                AssertPin(form, "PB2", "Плав", true);  // SS is freed with the TFT
+                form.AssertPin("PB2", "Плав", true);  // SS is freed with the TFT
 
                 form.Check("I2C_OnOff");               // SDA and SCL on port B
                 form.Check("SPI_OnOff");

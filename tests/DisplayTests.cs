@@ -7,12 +7,6 @@ namespace main.Tests
     /// <summary>LCD 16x2, TFT ST7735 and the 74HC595.</summary>
     public class DisplayTests
     {
-        static void AssertPin(Form form, string pin, string text, bool enabled)
-        {
-            Assert.Equal(text, form.TextOf(pin + "_val"));
-            Assert.Equal(enabled, form.Get<Label>(pin).Enabled);
-        }
-
         static readonly string[] LcdRows = { "RS", "E", "D4", "D5", "D6", "D7" };
 
         /// <summary>Puts the LCD's six lines on port D, bits 2..7.</summary>
@@ -26,6 +20,18 @@ namespace main.Tests
             }
         }
 
+        /// <summary>Turns the 74HC595 on with reset, clk, shift and data on PC0..PC3.</summary>
+        static void RegisterOnPortC(Form form)
+        {
+            form.Check("R74HC595_OnOff");
+            string[] rows = { "reset", "clk", "shift", "data" };
+            for (int i = 0; i < rows.Length; i++)
+            {
+                form.Select("R74HC595_" + rows[i] + "_port", "C");
+                form.Check("R74HC595_" + rows[i] + "_bit_" + i);
+            }
+        }
+
         [Fact]
         public void Lcd_ReservesEachLineOnItsPin_WithoutClash_AndOffFreesThem()
         {
@@ -34,7 +40,7 @@ namespace main.Tests
                 Assert.False(form.Get<ComboBox>("LCD1602_port_RS").Enabled);
                 LcdOnPortD(form);
                 string[] tags = { "LCDRS", "LCD_E", "LCDD4", "LCDD5", "LCDD6", "LCDD7" };
-                for (int i = 0; i < tags.Length; i++) AssertPin(form, "PD" + (i + 2), tags[i], false);
+                for (int i = 0; i < tags.Length; i++) form.AssertPin("PD" + (i + 2), tags[i], false);
                 Assert.False(form.Get<RadioButton>("LCD1602_e_pin_2").Enabled);   // RS holds PD2
                 Assert.False(form.Get<RadioButton>("LCD1602_rs_pin_7").Enabled);  // D7 holds PD7
 
@@ -48,7 +54,7 @@ namespace main.Tests
                 Assert.Contains("#define D7\t\t7", Ui.MainInit(main));
 
                 form.Check("LCD_OnOff", false);
-                for (int i = 2; i < 8; i++) AssertPin(form, "PD" + i, "Плав", true);
+                for (int i = 2; i < 8; i++) form.AssertPin("PD" + i, "Плав", true);
             }
         }
 
@@ -60,17 +66,17 @@ namespace main.Tests
                 form.Check("SPI_OnOff");
                 form.Check("ST7735_OnOff");
                 Assert.False(form.Get<CheckBox>("SPI_OnOff").Checked);
-                AssertPin(form, "PB3", "MOSI", false);
-                AssertPin(form, "PB5", "SCK", false);
+                form.AssertPin("PB3", "MOSI", false);
+                form.AssertPin("PB5", "SCK", false);
                 form.Select("ST7735_port_CS", "D");
                 form.Check("ST7735_cs_bit_0");
                 form.Select("ST7735_port_A0", "D");
                 form.Check("ST7735_a0_bit_1");
                 form.Select("ST7735_port_RES", "D");
                 form.Check("ST7735_res_bit_2");
-                AssertPin(form, "PD0", "TFTCS", false);
-                AssertPin(form, "PD1", "TFTA0", false);
-                AssertPin(form, "PD2", "TFTRS", false);
+                form.AssertPin("PD0", "TFTCS", false);
+                form.AssertPin("PD1", "TFTA0", false);
+                form.AssertPin("PD2", "TFTRS", false);
 
                 form.Check("TFT_text_OnOff");
                 form.Get<TextBox>("TFT_text").Text = "Привет";
@@ -86,7 +92,7 @@ namespace main.Tests
                 Ui.Compiles(main, "ATmega8A");
 
                 form.Check("ST7735_OnOff", false);
-                foreach (var pin in new[] { "PB3", "PB4", "PB5", "PD0", "PD1", "PD2" }) AssertPin(form, pin, "Плав", true);
+                foreach (var pin in new[] { "PB3", "PB4", "PB5", "PD0", "PD1", "PD2" }) form.AssertPin(pin, "Плав", true);
             }
         }
 
@@ -95,19 +101,11 @@ namespace main.Tests
         {
             using (var form = Ui.Open())
             {
-                form.Check("R74HC595_OnOff");
-                form.Select("R74HC595_reset_port", "C");
-                form.Check("R74HC595_reset_bit_0");
-                form.Select("R74HC595_clk_port", "C");
-                form.Check("R74HC595_clk_bit_1");
-                form.Select("R74HC595_shift_port", "C");
-                form.Check("R74HC595_shift_bit_2");
-                form.Select("R74HC595_data_port", "C");
-                form.Check("R74HC595_data_bit_3");
-                AssertPin(form, "PC0", "74RES", false);
-                AssertPin(form, "PC1", "74CLK", false);
-                AssertPin(form, "PC2", "74SFT", false);
-                AssertPin(form, "PC3", "74DAT", false);
+                RegisterOnPortC(form);
+                form.AssertPin("PC0", "74RES", false);
+                form.AssertPin("PC1", "74CLK", false);
+                form.AssertPin("PC2", "74SFT", false);
+                form.AssertPin("PC3", "74DAT", false);
                 string folder = Ui.NewFolder();
                 string c = Ui.MainC(form.Create(folder, "Reg"));
                 Assert.Contains("\nreg_74hc595_init();\n// Очистка регистра 74HC595\nreg_74hc595_reset();\n", c);
@@ -146,15 +144,7 @@ namespace main.Tests
                 }
                 else
                 {
-                    form.Check("R74HC595_OnOff");
-                    form.Select("R74HC595_reset_port", "C");
-                    form.Check("R74HC595_reset_bit_0");
-                    form.Select("R74HC595_clk_port", "C");
-                    form.Check("R74HC595_clk_bit_1");
-                    form.Select("R74HC595_shift_port", "C");
-                    form.Check("R74HC595_shift_bit_2");
-                    form.Select("R74HC595_data_port", "C");
-                    form.Check("R74HC595_data_bit_3");
+                    RegisterOnPortC(form);
                     if (display == "lcd595") form.Check("R74HC595_support_lcd");
                     else { LcdOnPortD(form); form.Check("LCD_1602_text_OnOff"); }
                 }

@@ -7,23 +7,17 @@ namespace main.Tests
     /// <summary>UART, SPI, ADC and timers.</summary>
     public class PeripheralTests
     {
-        static void AssertPin(Form form, string pin, string text, bool enabled)
-        {
-            Assert.Equal(text, form.TextOf(pin + "_val"));
-            Assert.Equal(enabled, form.Get<Label>(pin).Enabled);
-        }
-
         [Fact]
         public void Uart_ReservesRxdTxd_AndWritesInit()
         {
             using (var form = Ui.Open())
             {
                 form.Check("UART_OnOff");
-                AssertPin(form, "PD0", "RXD", false);
-                AssertPin(form, "PD1", "TXD", false);
+                form.AssertPin("PD0", "RXD", false);
+                form.AssertPin("PD1", "TXD", false);
                 form.Check("UART_OnOff", false);
-                AssertPin(form, "PD0", "Плав", true);
-                AssertPin(form, "PD1", "Плав", true);
+                form.AssertPin("PD0", "Плав", true);
+                form.AssertPin("PD1", "Плав", true);
 
                 form.Check("UART_OnOff");
                 form.Select("UART_BaudRate", "19200");
@@ -43,12 +37,12 @@ namespace main.Tests
             {
                 form.Select("CPU_Name", chip);
                 form.Check("SPI_OnOff");
-                AssertPin(form, ss, "SS", false);
-                AssertPin(form, mosi, "MOSI", false);
-                AssertPin(form, miso, "MISO", false);
-                AssertPin(form, sck, "SCK", false);
+                form.AssertPin(ss, "SS", false);
+                form.AssertPin(mosi, "MOSI", false);
+                form.AssertPin(miso, "MISO", false);
+                form.AssertPin(sck, "SCK", false);
                 form.Check("SPI_OnOff", false);
-                foreach (var pin in new[] { ss, mosi, miso, sck }) AssertPin(form, pin, "Плав", true);
+                foreach (var pin in new[] { ss, mosi, miso, sck }) form.AssertPin(pin, "Плав", true);
             }
         }
 

@@ -30,6 +30,13 @@ namespace main.Tests
             return form.Get<Control>(name).Text;
         }
 
+        /// <summary>The pin's value label shows text, and the pin is locked (not enabled) or free.</summary>
+        public static void AssertPin(this Form form, string pin, string text, bool enabled)
+        {
+            Assert.Equal(text, form.TextOf(pin + "_val"));
+            Assert.Equal(enabled, form.Get<Label>(pin).Enabled);
+        }
+
         public static void Check(this Form form, string name, bool on = true)
         {
             var c = form.Get<Control>(name);

@@ -21,45 +21,30 @@ static u8 ds1307_bcd(u8 value)
 	return ((value / 10) << 4) | (value % 10);
 }
 
-static void ds1307_write(u8 reg, u8 count, const u8 *data)
-{
-	i2c_start();
-	i2c_write(DS1307_ADDRESS << 1);
-	i2c_write(reg);
-	while (count--) i2c_write(*data++);
-	i2c_stop();
-}
-
 // Запускает генератор часов (сбрасывает бит CH в регистре секунд)
 void ds1307_init(void)
 {
 	u8 seconds;
 	i2c_init();
-	i2c_start();
-	i2c_write(DS1307_ADDRESS << 1);
-	i2c_write(0x00);
-	i2c_start();
-	i2c_write((DS1307_ADDRESS << 1) | 1);
-	seconds = i2c_read(0) & 0x7F;
-	i2c_stop();
-	ds1307_write(0x00, 1, &seconds);
+	seconds = i2c_read_reg(DS1307_ADDRESS, 0x00) & 0x7F;
+	i2c_write_reg(DS1307_ADDRESS, 0x00, 1, &seconds);
 }
 
 // Выключает SQW/OUT, на выводе остаётся уровень level
 void ds1307_sqw_off(u8 level)
 {
-	ds1307_write(0x07, 1, &level);
+	i2c_write_reg(DS1307_ADDRESS, 0x07, 1, &level);
 }
 
 void ds1307_sqw_on(u8 rate)
 {
-	ds1307_write(0x07, 1, &rate);
+	i2c_write_reg(DS1307_ADDRESS, 0x07, 1, &rate);
 }
 
 void ds1307_set_data(u8 day, u8 date, u8 month, u8 year)
 {
 	u8 data[4] = { day, ds1307_bcd(date), ds1307_bcd(month), ds1307_bcd(year) };
-	ds1307_write(0x03, 4, data);
+	i2c_write_reg(DS1307_ADDRESS, 0x03, 4, data);
 }
 
 // Год - две последние цифры так, как их пишет main.c ("08" - это 8, а не восьмеричное число)
@@ -68,7 +53,7 @@ void ds1307_set_data(u8 day, u8 date, u8 month, u8 year)
 void ds1307_write_time(u8 mode, u8 hour, u8 minute, u8 second)
 {
 	u8 data[3] = { ds1307_bcd(second), ds1307_bcd(minute), mode | ds1307_bcd(hour) };
-	ds1307_write(0x00, 3, data);
+	i2c_write_reg(DS1307_ADDRESS, 0x00, 3, data);
 }
 
 #endif /* DS1307_H_ */

@@ -23,56 +23,34 @@ static u8 ds3231_bcd(u8 value)
 	return ((value / 10) << 4) | (value % 10);
 }
 
-static void ds3231_write(u8 reg, u8 count, const u8 *data)
-{
-	i2c_start();
-	i2c_write(DS3231_ADDRESS << 1);
-	i2c_write(reg);
-	while (count--) i2c_write(*data++);
-	i2c_stop();
-}
-
-static u8 ds3231_read(u8 reg)
-{
-	u8 value;
-	i2c_start();
-	i2c_write(DS3231_ADDRESS << 1);
-	i2c_write(reg);
-	i2c_start();
-	i2c_write((DS3231_ADDRESS << 1) | 1);
-	value = i2c_read(0);
-	i2c_stop();
-	return value;
-}
-
 // Генератор включён, SQW выключен; флаг остановки OSF сброшен
 void ds3231_init(void)
 {
 	u8 control = DS3231_INTCN;
 	u8 status;
 	i2c_init();
-	ds3231_write(0x0E, 1, &control);
-	status = ds3231_read(0x0F) & 0x7F;
-	ds3231_write(0x0F, 1, &status);
+	i2c_write_reg(DS3231_ADDRESS, 0x0E, 1, &control);
+	status = i2c_read_reg(DS3231_ADDRESS, 0x0F) & 0x7F;
+	i2c_write_reg(DS3231_ADDRESS, 0x0F, 1, &status);
 }
 
 void ds3231_sqw_on(u8 rate)
 {
-	ds3231_write(0x0E, 1, &rate);
+	i2c_write_reg(DS3231_ADDRESS, 0x0E, 1, &rate);
 }
 
 void ds3231_en32khz(u8 state)
 {
-	u8 status = ds3231_read(0x0F);
+	u8 status = i2c_read_reg(DS3231_ADDRESS, 0x0F);
 	if (state == DS3231_ON) status |= DS3231_EN32KHZ;
 	else status &= ~DS3231_EN32KHZ;
-	ds3231_write(0x0F, 1, &status);
+	i2c_write_reg(DS3231_ADDRESS, 0x0F, 1, &status);
 }
 
 void ds3231_set_data(u8 day, u8 date, u8 month, u8 year)
 {
 	u8 data[4] = { day, ds3231_bcd(date), ds3231_bcd(month), ds3231_bcd(year) };
-	ds3231_write(0x03, 4, data);
+	i2c_write_reg(DS3231_ADDRESS, 0x03, 4, data);
 }
 
 // Год - две последние цифры так, как их пишет main.c ("08" - это 8, а не восьмеричное число)
@@ -81,7 +59,7 @@ void ds3231_set_data(u8 day, u8 date, u8 month, u8 year)
 void ds3231_write_time(u8 mode, u8 hour, u8 minute, u8 second)
 {
 	u8 data[3] = { ds3231_bcd(second), ds3231_bcd(minute), mode | ds3231_bcd(hour) };
-	ds3231_write(0x00, 3, data);
+	i2c_write_reg(DS3231_ADDRESS, 0x00, 3, data);
 }
 
 #endif /* DS3231_H_ */

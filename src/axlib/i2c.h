@@ -84,4 +84,28 @@ u8 i2c_read(u8 ack)
 	return byte;
 }
 
+// Пишет count байт в регистры ведомого address, начиная с reg
+void i2c_write_reg(u8 address, u8 reg, u8 count, const u8 *data)
+{
+	i2c_start();
+	i2c_write(address << 1);
+	i2c_write(reg);
+	while (count--) i2c_write(*data++);
+	i2c_stop();
+}
+
+// Читает регистр reg ведомого address
+u8 i2c_read_reg(u8 address, u8 reg)
+{
+	u8 value;
+	i2c_start();
+	i2c_write(address << 1);
+	i2c_write(reg);
+	i2c_start();
+	i2c_write((address << 1) | 1);
+	value = i2c_read(0);
+	i2c_stop();
+	return value;
+}
+
 #endif /* I2C_H_ */
