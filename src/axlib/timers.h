@@ -6,6 +6,7 @@
 
 #include <avr/io.h>
 #include <avr/interrupt.h>
+#include <util/atomic.h>
 #include "type_var.h"
 
 #define ON	1
@@ -25,7 +26,7 @@ u8 timers_on;						// бит n - таймер n запущен
 u16 timers_period[8];				// мс
 volatile u16 timers_count[8];		// мс с последнего срабатывания
 
-#define TIMERS_STOP(n)	do { u8 sreg = SREG; cli(); timers_flags &= ~(1 << (n)); SREG = sreg; } while (0)
+#define TIMERS_STOP(n)	do { ATOMIC_BLOCK(ATOMIC_RESTORESTATE) timers_flags &= ~(1 << (n)); } while (0)
 
 #define T0_START	(timers_flags & (1 << 0))
 #define T1_START	(timers_flags & (1 << 1))
@@ -61,14 +62,14 @@ void timers_init(void)
 
 void timer(u8 n, u16 period, u8 state)
 {
-	u8 sreg = SREG;
-	cli();
-	timers_period[n] = period;
-	timers_count[n] = 0;
-	timers_flags &= ~(1 << n);
-	if (state == ON) timers_on |= (1 << n);
-	else timers_on &= ~(1 << n);
-	SREG = sreg;
+	ATOMIC_BLOCK(ATOMIC_RESTORESTATE)
+	{
+		timers_period[n] = period;
+		timers_count[n] = 0;
+		timers_flags &= ~(1 << n);
+		if (state == ON) timers_on |= (1 << n);
+		else timers_on &= ~(1 << n);
+	}
 }
 
 ISR(TIMER1_COMPA_vect)
