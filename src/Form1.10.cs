@@ -365,7 +365,7 @@ namespace main
                     // init line appears only through the branch whose frequency text matches.
                     if (DS1307_SQW_OUT_chastota.Text == "1") A1 += "\n// Инициализация DS1307\nds1307_init();\n// Включить вывод SQW/OUT с частотой 1Гц\nds1307_sqw_on(DS1307_SQW_OUT_1);\n";
                     if (DS1307_SQW_OUT_chastota.Text == "4096") A1 += "\n// Инициализация DS1307\nds1307_init();\n// Включить вывод SQW/OUT с частотой 4096Гц\nds1307_sqw_on(DS1307_SQW_OUT_4);\n";
-                    if (DS1307_SQW_OUT_chastota.Text == "8193") A1 += "\n// Инициализация DS1307\nds1307_init();\n// Включить вывод SQW/OUT с частотой 8193Гц\nds1307_sqw_on(DS1307_SQW_OUT_8);\n";
+                    if (DS1307_SQW_OUT_chastota.Text == "8192") A1 += "\n// Инициализация DS1307\nds1307_init();\n// Включить вывод SQW/OUT с частотой 8192Гц\nds1307_sqw_on(DS1307_SQW_OUT_8);\n";
                     if (DS1307_SQW_OUT_chastota.Text == "32768") A1 += "\n// Инициализация DS1307\nds1307_init();\n// Включить вывод SQW/OUT с частотой 32768Гц\nds1307_sqw_on(DS1307_SQW_OUT_32);\n";
                 }
                 // Установка даты
@@ -398,7 +398,7 @@ namespace main
                     if (DS3231_SQW_OUT_chastota.Text == "1") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 1Гц\nds3231_sqw_on(DS3231_SQW_OUT_1HZ);\n";
                     if (DS3231_SQW_OUT_chastota.Text == "1000") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 1000Гц\nds3231_sqw_on(DS3231_SQW_OUT_1KHZ);\n";
                     if (DS3231_SQW_OUT_chastota.Text == "4096") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 4096Гц\nds3231_sqw_on(DS3231_SQW_OUT_4KHZ);\n";
-                    if (DS3231_SQW_OUT_chastota.Text == "8193") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 8193Гц\nds3231_sqw_on(DS3231_SQW_OUT_8KHZ);\n";
+                    if (DS3231_SQW_OUT_chastota.Text == "8192") A1 += "\n// Инициализация DS3231\nds3231_init();\n// Включить вывод SQW/OUT с частотой 8192Гц\nds3231_sqw_on(DS3231_SQW_OUT_8KHZ);\n";
                     
                 }
                 else A1 += "\n// Инициализация DS3231\nds3231_init();\n";

@@ -381,6 +381,7 @@ namespace main
                 }
 
                 // ATmega328P shares the ATmega8A pictures.
+                Pic_MK.Image?.Dispose();
                 if (MK_tqfp.Checked == true)
                 {
                     Pic_MK.Image = System.Drawing.Image.FromFile(path + "/atmega8a_qfp.jpg");
@@ -512,6 +513,7 @@ namespace main
                     set_pin("SCK", "B", "7");
                 }
 
+                Pic_MK.Image?.Dispose();
                 if (MK_tqfp.Checked == true)
                 {
                     Pic_MK.Image = System.Drawing.Image.FromFile(path + "/atmega16_qfp.jpg");

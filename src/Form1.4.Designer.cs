@@ -1250,7 +1250,7 @@ namespace main
       this.DS1307_SQW_OUT_chastota.Items.AddRange(new object[] {
             "1",
             "4096",
-            "8193",
+            "8192",
             "32768"});
       this.DS1307_SQW_OUT_chastota.Location = new System.Drawing.Point(117, 70);
       this.DS1307_SQW_OUT_chastota.Name = "DS1307_SQW_OUT_chastota";

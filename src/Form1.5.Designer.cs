@@ -81,7 +81,7 @@ namespace main
         {
             int speed_cpu    = Convert.ToInt32(CPU_Speed.Text, 10);
             if (Znachenie.Text == "МГц") speed_cpu = speed_cpu * 1000000;
-            int prescaler    = 1;
+            int prescaler    = Convert.ToInt32(SPI_prescaler.Text, 10);
             SPI_PR.Text      = Convert.ToString(speed_cpu / prescaler);
             if(SPI_OnOff.Checked == false)
             {

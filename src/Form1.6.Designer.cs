@@ -141,6 +141,7 @@ namespace main
         private void R74HC595_support_lcd_CheckedChanged(object sender, EventArgs e)
         {
             string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+            R74HC595_img.Image?.Dispose();
             if (R74HC595_support_lcd.Checked == false)
             {
                 R74HC595_img.Image = Image.FromFile(@str + "/74hc595.jpg");
@@ -234,6 +235,7 @@ namespace main
         private void MK_tqfp_CheckedChanged(object sender, EventArgs e)
         {
             string str = AppDomain.CurrentDomain.BaseDirectory + "/img";
+            Pic_MK.Image?.Dispose();
             if (MK_tqfp.Checked)
             {
                 switch (CPU_Name.Text)
@@ -371,21 +373,21 @@ namespace main
 
             }
 
-            FUSE_0.Text = "1";
-            FUSE_0.ForeColor = Color.Black;
-            FUSE_1.Text = "1";
-            FUSE_1.ForeColor = Color.Black;
-            FUSE_2.Text = "1";
-            FUSE_2.ForeColor = Color.Black;
-            FUSE_3.Text = "1";
-            FUSE_3.ForeColor = Color.Black;
+            FUSE_0.Text = "0";
+            FUSE_0.ForeColor = Color.Red;
+            FUSE_1.Text = "0";
+            FUSE_1.ForeColor = Color.Red;
+            FUSE_2.Text = "0";
+            FUSE_2.ForeColor = Color.Red;
+            FUSE_3.Text = "0";
+            FUSE_3.ForeColor = Color.Red;
 
             FUZE_SUT_1.Text = "1";
             FUZE_SUT_1.ForeColor = Color.Black;
             FUZE_SUT_0.Text = "0";
             FUZE_SUT_0.ForeColor = Color.Red;
 
-            FUSE_bit.Text = "0xEF";
+            FUSE_bit.Text = "0xE0";
         }
 
         private void TFT_text_OnOff_CheckedChanged(object sender, EventArgs e)
@@ -499,21 +501,21 @@ namespace main
                 if (DS1307_month.Text == "1" || DS1307_month.Text == "3" || DS1307_month.Text == "5" ||
                    DS1307_month.Text == "7" || DS1307_month.Text == "8" || DS1307_month.Text == "10" || DS1307_month.Text == "12")
                 {
-                    if (data > 31 || data == 0) DS1307_day.Text = "1";
+                    if (data > 31 || data <= 0) DS1307_day.Text = "1";
                 }
                 if (DS1307_month.Text == "4" || DS1307_month.Text == "6" || DS1307_month.Text == "9" || DS1307_month.Text == "11")
                 {
-                    if (data > 30 || data == 0) DS1307_day.Text = "1";
+                    if (data > 30 || data <= 0) DS1307_day.Text = "1";
                 }
                 if (DS1307_month.Text == "2")
                 {
                     if (Convert.ToInt16(DS1307_year.Text) % 4 != 0)
                     {
-                        if (data > 28 || data == 0) DS1307_day.Text = "1";
+                        if (data > 28 || data <= 0) DS1307_day.Text = "1";
                     }
                     else
                     {
-                        if (data > 29 || data == 0) DS1307_day.Text = "1";
+                        if (data > 29 || data <= 0) DS1307_day.Text = "1";
                     }
                 }
             }
@@ -607,7 +609,7 @@ namespace main
             try
             {
                 int data = Convert.ToInt16(DS1307_hour.Text);
-                if (data > 23) DS1307_hour.Text = "0";
+                if (data > 23 || data < 0) DS1307_hour.Text = "0";
             }
             catch
             {
@@ -620,7 +622,7 @@ namespace main
             try
             {
                 int data = Convert.ToInt16(DS1307_minute.Text);
-                if (data > 59) DS1307_minute.Text = "0";
+                if (data > 59 || data < 0) DS1307_minute.Text = "0";
             }
             catch
             {
@@ -709,21 +711,21 @@ namespace main
                 if (DS3231_month.Text == "1" || DS3231_month.Text == "3" || DS3231_month.Text == "5" ||
                    DS3231_month.Text == "7" || DS3231_month.Text == "8" || DS3231_month.Text == "10" || DS3231_month.Text == "12")
                 {
-                    if (data > 31 || data == 0) DS3231_day.Text = "1";
+                    if (data > 31 || data <= 0) DS3231_day.Text = "1";
                 }
                 if (DS3231_month.Text == "4" || DS3231_month.Text == "6" || DS3231_month.Text == "9" || DS3231_month.Text == "11")
                 {
-                    if (data > 30 || data == 0) DS3231_day.Text = "1";
+                    if (data > 30 || data <= 0) DS3231_day.Text = "1";
                 }
                 if (DS3231_month.Text == "2")
                 {
                     if (Convert.ToInt16(DS3231_year.Text) % 4 != 0)
                     {
-                        if (data > 28 || data == 0) DS3231_day.Text = "1";
+                        if (data > 28 || data <= 0) DS3231_day.Text = "1";
                     }
                     else
                     {
-                        if (data > 29 || data == 0) DS3231_day.Text = "1";
+                        if (data > 29 || data <= 0) DS3231_day.Text = "1";
                     }
                 }
             }
@@ -815,7 +817,7 @@ namespace main
             try
             {
                 int data = Convert.ToInt16(DS3231_hour.Text);
-                if (data > 23) DS3231_hour.Text = "0";
+                if (data > 23 || data < 0) DS3231_hour.Text = "0";
             }
             catch
             {
@@ -828,7 +830,7 @@ namespace main
             try
             {
                 int data = Convert.ToInt16(DS3231_minute.Text);
-                if (data > 59) DS3231_minute.Text = "0";
+                if (data > 59 || data < 0) DS3231_minute.Text = "0";
             }
             catch
             {

@@ -60,7 +60,7 @@ namespace main
             "1",
             "1000",
             "4096",
-            "8193"});
+            "8192"});
             this.DS3231_SQW_OUT_chastota.Location = new System.Drawing.Point(117, 70);
             this.DS3231_SQW_OUT_chastota.Name = "DS3231_SQW_OUT_chastota";
             this.DS3231_SQW_OUT_chastota.Size = new System.Drawing.Size(58, 21);

@@ -98,9 +98,9 @@ namespace main.Tests
                 Assert.Equal("0xDC", form.TextOf("FUSE_bit"));
                 Assert.Equal("0xDC", Spelled(form));
 
-                form.Check("OUT_generatur");            // after a crystal
-                Assert.Equal("0xEF", form.TextOf("FUSE_bit"));
-                Assert.Equal("0xEF", Spelled(form));
+                form.Check("OUT_generatur");            // after a crystal: CKSEL 0000
+                Assert.Equal("0xE0", form.TextOf("FUSE_bit"));
+                Assert.Equal("0xE0", Spelled(form));
 
                 form.Check("IN_takt");
                 form.Check("OUT_RC");                   // after the internal clock
