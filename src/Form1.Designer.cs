@@ -1659,12 +1659,12 @@ namespace main
             this.PD4_val.Text = "Плав";
             this.PD4_val.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.PD4_val.Click += new System.EventHandler(this.PD4_val_Click);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeComponentPortsUart();
+            this.InitializeComponentBusesTimers();
+            this.InitializeComponentLcd();
+            this.InitializeComponentSt7735Clocks();
+            this.InitializeComponentR74hc595();
+            this.InitializeComponentAt24cPanel();
         }
     }
 }

@@ -1,1070 +1,1146 @@
-using System.Windows.Forms;
+using System;
 
 namespace main
 {
-    public partial class Form1 : Form
+    public partial class Form1 : System.Windows.Forms.Form
     {
-
         /// <summary>
-        /// Unlocks the display's pin settings: the three port selectors, all 24 bit boxes and the
-        /// text toggle. It does not touch Checked, so any ticks left by an earlier call stay as
-        /// they were.
+        /// Обязательная переменная конструктора.
         /// </summary>
-        private void TFT_ST7735_activ()
+        private System.ComponentModel.IContainer components = null;
+        //------------------------------------------------------------
+        string[] PORTA = { "null", "null", "null", "null", "null", "null", "null", "null" };
+        string[] PORTB = { "null", "null", "null", "null", "null", "null", "null", "null" };
+        string[] PORTC = { "null", "null", "null", "null", "null", "null", "null", "null" };
+        string[] PORTD = { "null", "null", "null", "null", "null", "null", "null", "null" };
+        public Form1()
         {
-            // These are the three port selectors for CS, A0 and RES. They are enabled alongside
-            // the bit boxes below.
-            ST7735_port_CS.Enabled = true;
-            ST7735_port_A0.Enabled = true;
-            ST7735_port_RES.Enabled = true;
-
-            ST7735_cs_bit_0.Enabled = true;
-            ST7735_cs_bit_1.Enabled = true;
-            ST7735_cs_bit_2.Enabled = true;
-            ST7735_cs_bit_3.Enabled = true;
-            ST7735_cs_bit_4.Enabled = true;
-            ST7735_cs_bit_5.Enabled = true;
-            ST7735_cs_bit_6.Enabled = true;
-            ST7735_cs_bit_7.Enabled = true;
-
-            // The A0 bit boxes are enabled here without checking PORTA to PORTD. Which bits are
-            // really free is decided by the A0 port test methods.
-            ST7735_a0_bit_0.Enabled = true;
-            ST7735_a0_bit_1.Enabled = true;
-            ST7735_a0_bit_2.Enabled = true;
-            ST7735_a0_bit_3.Enabled = true;
-            ST7735_a0_bit_4.Enabled = true;
-            ST7735_a0_bit_5.Enabled = true;
-            ST7735_a0_bit_6.Enabled = true;
-            ST7735_a0_bit_7.Enabled = true;
-
-            // The RES bit boxes are enabled the same way, with no per-bit check in this method.
-            ST7735_res_bit_0.Enabled = true;
-            ST7735_res_bit_1.Enabled = true;
-            ST7735_res_bit_2.Enabled = true;
-            ST7735_res_bit_3.Enabled = true;
-            ST7735_res_bit_4.Enabled = true;
-            ST7735_res_bit_5.Enabled = true;
-            ST7735_res_bit_6.Enabled = true;
-            ST7735_res_bit_7.Enabled = true;
-
-            // Only the on/off toggle is enabled here. TFT_text, TFT_text_X, TFT_text_Y and both
-            // colour lists keep the state left by the disable method, which is disabled.
-            TFT_text_OnOff.Enabled = true;
-        }
-
-        /// <summary>
-        /// Returns the display section to its default state. Nothing is enabled and no bit is
-        /// ticked. The text toggle is off, the text reads "Hello World!", and the first entry is
-        /// selected in each list.
-        /// </summary>
-        private void TFT_ST7735_disactiv()
-        {
-            ST7735_port_CS.Enabled = false;
-            ST7735_port_A0.Enabled = false;
-            ST7735_port_RES.Enabled = false;
-
-            // All 24 boxes are unticked while still enabled, and only then disabled. Any
-            // CheckedChanged handler on these boxes therefore runs while they are enabled.
-            ST7735_cs_bit_0.Checked = false;
-            ST7735_cs_bit_1.Checked = false;
-            ST7735_cs_bit_2.Checked = false;
-            ST7735_cs_bit_3.Checked = false;
-            ST7735_cs_bit_4.Checked = false;
-            ST7735_cs_bit_5.Checked = false;
-            ST7735_cs_bit_6.Checked = false;
-            ST7735_cs_bit_7.Checked = false;
-
-            ST7735_a0_bit_0.Checked = false;
-            ST7735_a0_bit_1.Checked = false;
-            ST7735_a0_bit_2.Checked = false;
-            ST7735_a0_bit_3.Checked = false;
-            ST7735_a0_bit_4.Checked = false;
-            ST7735_a0_bit_5.Checked = false;
-            ST7735_a0_bit_6.Checked = false;
-            ST7735_a0_bit_7.Checked = false;
-
-            ST7735_res_bit_0.Checked = false;
-            ST7735_res_bit_1.Checked = false;
-            ST7735_res_bit_2.Checked = false;
-            ST7735_res_bit_3.Checked = false;
-            ST7735_res_bit_4.Checked = false;
-            ST7735_res_bit_5.Checked = false;
-            ST7735_res_bit_6.Checked = false;
-            ST7735_res_bit_7.Checked = false;
-
-            // Disabling comes after unticking, so no box is left both disabled and ticked.
-            ST7735_cs_bit_0.Enabled = false;
-            ST7735_cs_bit_1.Enabled = false;
-            ST7735_cs_bit_2.Enabled = false;
-            ST7735_cs_bit_3.Enabled = false;
-            ST7735_cs_bit_4.Enabled = false;
-            ST7735_cs_bit_5.Enabled = false;
-            ST7735_cs_bit_6.Enabled = false;
-            ST7735_cs_bit_7.Enabled = false;
-
-            ST7735_a0_bit_0.Enabled = false;
-            ST7735_a0_bit_1.Enabled = false;
-            ST7735_a0_bit_2.Enabled = false;
-            ST7735_a0_bit_3.Enabled = false;
-            ST7735_a0_bit_4.Enabled = false;
-            ST7735_a0_bit_5.Enabled = false;
-            ST7735_a0_bit_6.Enabled = false;
-            ST7735_a0_bit_7.Enabled = false;
-
-            ST7735_res_bit_0.Enabled = false;
-            ST7735_res_bit_1.Enabled = false;
-            ST7735_res_bit_2.Enabled = false;
-            ST7735_res_bit_3.Enabled = false;
-            ST7735_res_bit_4.Enabled = false;
-            ST7735_res_bit_5.Enabled = false;
-            ST7735_res_bit_6.Enabled = false;
-            ST7735_res_bit_7.Enabled = false;
-
-            // Here the order is the reverse of the bit boxes: the toggle is disabled first, then
-            // unticked. Setting Checked on a disabled CheckBox still changes it and still raises
-            // CheckedChanged.
-            TFT_text_OnOff.Enabled = false;
-            TFT_text_OnOff.Checked = false;
-
-            // These fields are disabled here but never re-enabled by the enable method above.
-            TFT_text.Enabled = false;
-            TFT_text_X.Enabled = false;
-            TFT_text_Y.Enabled = false;
-            TFT_color_text.Enabled = false;
-            TFT_color_fon.Enabled = false;
-
-            // The default text is written back every time the section is disabled, so text typed
-            // earlier is replaced.
-            TFT_text.Text = "Hello World!";
-            // SelectedIndex = 0 needs at least one item in each list. An empty list throws
-            // ArgumentOutOfRangeException, and the later resets would then not run.
+            InitializeComponent();
+            #region Начальные установки комбобоксов
+            CPU_Name.SelectedIndex = 0;
+            UART_BaudRate.SelectedIndex = 0;
+            I2C_sda_port.SelectedIndex = 0;
+            I2C_scl_port.SelectedIndex = 0;
+            W1_port.SelectedIndex = 0;
+            SPI_mode.SelectedIndex = 0;
+            SPI_prescaler.SelectedIndex = 0;
+            SPI_polaric.SelectedIndex = 0;
+            SPI_front.SelectedIndex = 0;
+            SPI_napravlrnie.SelectedIndex = 0;
+            LCD1602_port_RS.SelectedIndex = 0;
+            LCD1602_port_E.SelectedIndex = 0;
+            LCD1602_port_D4.SelectedIndex = 0;
+            LCD1602_port_D5.SelectedIndex = 0;
+            LCD1602_port_D6.SelectedIndex = 0;
+            LCD1602_port_D7.SelectedIndex = 0;
+            LCD_1602_text_x.SelectedIndex = 2;
+            LCD_1602_text_y.SelectedIndex = 0;
+            ST7735_port_CS.SelectedIndex = 0;
+            ST7735_port_A0.SelectedIndex = 0;
+            ST7735_port_RES.SelectedIndex = 0;
+            DS1307_SQW_OUT_chastota.SelectedIndex = 0;
+            DS1307_level.SelectedIndex = 0;
+            DS3231_SQW_OUT_chastota.SelectedIndex = 0;
+            R74HC595_reset_port.SelectedIndex = 0;
+            R74HC595_clk_port.SelectedIndex = 0;
+            R74HC595_shift_port.SelectedIndex = 0;
+            R74HC595_data_port.SelectedIndex = 0;
             TFT_text_X.SelectedIndex = 0;
             TFT_text_Y.SelectedIndex = 0;
             TFT_color_fon.SelectedIndex = 0;
             TFT_color_text.SelectedIndex = 0;
+            #endregion
+            lcd_1602_disactiv();
+            string projects_dir = "C:\\Project_AS";
+            System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(projects_dir);
+            if (System.IO.Directory.Exists(projects_dir) == false)
+            {
+                dirInfo.Create();
+            }
         }
-
-        /// <summary>
-        /// Copies port A entries 0 to 7 onto the eight CS bit boxes. Per bit, the end state is as
-        /// follows: "TFTCS" leaves the box enabled and ticked, the string "null" leaves it enabled
-        /// and unticked, and any other value leaves it disabled and unticked. For example, if PORTA
-        /// begins "TFTCS", "null", "TFTA0", then bit 0 is ticked, bit 1 is free to choose and bit 2
-        /// is greyed out. The comparisons are ordinal and case-sensitive, so "tftcs" counts as some
-        /// other value.
-        /// </summary>
-        private void TFT_ST7735_cs_port_A_test(string param)
+        //-------------------------------------------------------------
+        private void Digit_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            //СS
-            if (param == "TFTCS" && PORTA[0] == "TFTCS")
+            char ch = e.KeyChar;// получим вводимый символ
+            if (!Char.IsDigit(ch) && e.KeyChar != 8) //боковой пробел или цифру
             {
-                // Each CS condition tests param first. If param is anything but "TFTCS", nothing
-                // changes and PORTA is never indexed. When param matches, PORTA must hold at least
-                // eight entries.
-                ST7735_cs_bit_0.Enabled = true;
-                ST7735_cs_bit_0.Checked = true;
+                e.Handled = true;
             }
-            // This block fires for every value except "TFTCS", including "null". It is only a
-            // first pass: for "null" the block below overrides it, so the three blocks cannot be
-            // reordered or joined with else.
-            if (param == "TFTCS" && PORTA[0] != "TFTCS")
-            {
-                ST7735_cs_bit_0.Enabled = false;
-                ST7735_cs_bit_0.Checked = false;
-            }
-            // The "null" tested here is the literal four-letter string, not a null reference.
-            // "null" is also not "TFTCS", so the block above has already disabled this box. This
-            // block must stay after that one so that a free bit ends up enabled again. A real null
-            // reference matches neither test and leaves the box disabled.
-            if (param == "TFTCS" && PORTA[0] == "null")
-            {
-                ST7735_cs_bit_0.Enabled = true;
-                ST7735_cs_bit_0.Checked = false;
-            }
-
-
-            // Each CS bit repeats the same three blocks. Only the index into PORTA and the box
-            // name change, so any edit must be made to all eight.
-            if (param == "TFTCS" && PORTA[1] == "TFTCS")
-            {
-                ST7735_cs_bit_1.Enabled = true;
-                ST7735_cs_bit_1.Checked = true;
-            }
-            if (param == "TFTCS" && PORTA[1] != "TFTCS")
-            {
-                ST7735_cs_bit_1.Enabled = false;
-                ST7735_cs_bit_1.Checked = false;
-            }
-            if (param == "TFTCS" && PORTA[1] == "null")
-            {
-                ST7735_cs_bit_1.Enabled = true;
-                ST7735_cs_bit_1.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTA[2] == "TFTCS")
-            {
-                ST7735_cs_bit_2.Enabled = true;
-                ST7735_cs_bit_2.Checked = true;
-            }
-            if (param == "TFTCS" && PORTA[2] != "TFTCS")
-            {
-                ST7735_cs_bit_2.Enabled = false;
-                ST7735_cs_bit_2.Checked = false;
-            }
-            if (param == "TFTCS" && PORTA[2] == "null")
-            {
-                ST7735_cs_bit_2.Enabled = true;
-                ST7735_cs_bit_2.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTA[3] == "TFTCS")
-            {
-                ST7735_cs_bit_3.Enabled = true;
-                ST7735_cs_bit_3.Checked = true;
-            }
-            if (param == "TFTCS" && PORTA[3] != "TFTCS")
-            {
-                ST7735_cs_bit_3.Enabled = false;
-                ST7735_cs_bit_3.Checked = false;
-            }
-            if (param == "TFTCS" && PORTA[3] == "null")
-            {
-                ST7735_cs_bit_3.Enabled = true;
-                ST7735_cs_bit_3.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTA[4] == "TFTCS")
-            {
-                ST7735_cs_bit_4.Enabled = true;
-                ST7735_cs_bit_4.Checked = true;
-            }
-            if (param == "TFTCS" && PORTA[4] != "TFTCS")
-            {
-                ST7735_cs_bit_4.Enabled = false;
-                ST7735_cs_bit_4.Checked = false;
-            }
-            if (param == "TFTCS" && PORTA[4] == "null")
-            {
-                ST7735_cs_bit_4.Enabled = true;
-                ST7735_cs_bit_4.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTA[5] == "TFTCS")
-            {
-                ST7735_cs_bit_5.Enabled = true;
-                ST7735_cs_bit_5.Checked = true;
-            }
-            if (param == "TFTCS" && PORTA[5] != "TFTCS")
-            {
-                ST7735_cs_bit_5.Enabled = false;
-                ST7735_cs_bit_5.Checked = false;
-            }
-            if (param == "TFTCS" && PORTA[5] == "null")
-            {
-                ST7735_cs_bit_5.Enabled = true;
-                ST7735_cs_bit_5.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTA[6] == "TFTCS")
-            {
-                ST7735_cs_bit_6.Enabled = true;
-                ST7735_cs_bit_6.Checked = true;
-            }
-            if (param == "TFTCS" && PORTA[6] != "TFTCS")
-            {
-                ST7735_cs_bit_6.Enabled = false;
-                ST7735_cs_bit_6.Checked = false;
-            }
-            if (param == "TFTCS" && PORTA[6] == "null")
-            {
-                ST7735_cs_bit_6.Enabled = true;
-                ST7735_cs_bit_6.Checked = false;
-            }
-
-
-            // Bit 7 is the highest index read, which is why PORTA needs at least eight entries.
-            if (param == "TFTCS" && PORTA[7] == "TFTCS")
-            {
-                ST7735_cs_bit_7.Enabled = true;
-                ST7735_cs_bit_7.Checked = true;
-            }
-            if (param == "TFTCS" && PORTA[7] != "TFTCS")
-            {
-                ST7735_cs_bit_7.Enabled = false;
-                ST7735_cs_bit_7.Checked = false;
-            }
-            if (param == "TFTCS" && PORTA[7] == "null")
-            {
-                ST7735_cs_bit_7.Enabled = true;
-                ST7735_cs_bit_7.Checked = false;
-            }
-
-
         }
-        /// <summary>
-        /// Port B writes to the same ST7735_cs_bit_* boxes as ports A, C and D. The boxes therefore
-        /// show only the port whose test ran last, and calling two of these methods in a row leaves
-        /// just the second one's result.
-        /// </summary>
-        private void TFT_ST7735_cs_port_B_test(string param)
+        //------------------------------------------------------------
+        private void Volt_opornoe_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            //СS
-            if (param == "TFTCS" && PORTB[0] == "TFTCS")
+            char ch = e.KeyChar;// получим вводимый символ
+            if (!Char.IsDigit(ch) && e.KeyChar != 8 && e.KeyChar != '.') //боковой пробел цифру или десяточный разделитель
             {
-                ST7735_cs_bit_0.Enabled = true;
-                ST7735_cs_bit_0.Checked = true;
+                e.Handled = true;
             }
-            // This is the same first pass as for port A: it disables everything but "TFTCS", and
-            // the "null" block below must follow it to re-enable free bits.
-            if (param == "TFTCS" && PORTB[0] != "TFTCS")
-            {
-                ST7735_cs_bit_0.Enabled = false;
-                ST7735_cs_bit_0.Checked = false;
-            }
-            if (param == "TFTCS" && PORTB[0] == "null")
-            {
-                ST7735_cs_bit_0.Enabled = true;
-                ST7735_cs_bit_0.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTB[1] == "TFTCS")
-            {
-                ST7735_cs_bit_1.Enabled = true;
-                ST7735_cs_bit_1.Checked = true;
-            }
-            if (param == "TFTCS" && PORTB[1] != "TFTCS")
-            {
-                ST7735_cs_bit_1.Enabled = false;
-                ST7735_cs_bit_1.Checked = false;
-            }
-            if (param == "TFTCS" && PORTB[1] == "null")
-            {
-                ST7735_cs_bit_1.Enabled = true;
-                ST7735_cs_bit_1.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTB[2] == "TFTCS")
-            {
-                ST7735_cs_bit_2.Enabled = true;
-                ST7735_cs_bit_2.Checked = true;
-            }
-            if (param == "TFTCS" && PORTB[2] != "TFTCS")
-            {
-                ST7735_cs_bit_2.Enabled = false;
-                ST7735_cs_bit_2.Checked = false;
-            }
-            if (param == "TFTCS" && PORTB[2] == "null")
-            {
-                ST7735_cs_bit_2.Enabled = true;
-                ST7735_cs_bit_2.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTB[3] == "TFTCS")
-            {
-                ST7735_cs_bit_3.Enabled = true;
-                ST7735_cs_bit_3.Checked = true;
-            }
-            if (param == "TFTCS" && PORTB[3] != "TFTCS")
-            {
-                ST7735_cs_bit_3.Enabled = false;
-                ST7735_cs_bit_3.Checked = false;
-            }
-            if (param == "TFTCS" && PORTB[3] == "null")
-            {
-                ST7735_cs_bit_3.Enabled = true;
-                ST7735_cs_bit_3.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTB[4] == "TFTCS")
-            {
-                ST7735_cs_bit_4.Enabled = true;
-                ST7735_cs_bit_4.Checked = true;
-            }
-            if (param == "TFTCS" && PORTB[4] != "TFTCS")
-            {
-                ST7735_cs_bit_4.Enabled = false;
-                ST7735_cs_bit_4.Checked = false;
-            }
-            if (param == "TFTCS" && PORTB[4] == "null")
-            {
-                ST7735_cs_bit_4.Enabled = true;
-                ST7735_cs_bit_4.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTB[5] == "TFTCS")
-            {
-                ST7735_cs_bit_5.Enabled = true;
-                ST7735_cs_bit_5.Checked = true;
-            }
-            if (param == "TFTCS" && PORTB[5] != "TFTCS")
-            {
-                ST7735_cs_bit_5.Enabled = false;
-                ST7735_cs_bit_5.Checked = false;
-            }
-            if (param == "TFTCS" && PORTB[5] == "null")
-            {
-                ST7735_cs_bit_5.Enabled = true;
-                ST7735_cs_bit_5.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTB[6] == "TFTCS")
-            {
-                ST7735_cs_bit_6.Enabled = true;
-                ST7735_cs_bit_6.Checked = true;
-            }
-            if (param == "TFTCS" && PORTB[6] != "TFTCS")
-            {
-                ST7735_cs_bit_6.Enabled = false;
-                ST7735_cs_bit_6.Checked = false;
-            }
-            if (param == "TFTCS" && PORTB[6] == "null")
-            {
-                ST7735_cs_bit_6.Enabled = true;
-                ST7735_cs_bit_6.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTB[7] == "TFTCS")
-            {
-                ST7735_cs_bit_7.Enabled = true;
-                ST7735_cs_bit_7.Checked = true;
-            }
-            if (param == "TFTCS" && PORTB[7] != "TFTCS")
-            {
-                ST7735_cs_bit_7.Enabled = false;
-                ST7735_cs_bit_7.Checked = false;
-            }
-            if (param == "TFTCS" && PORTB[7] == "null")
-            {
-                ST7735_cs_bit_7.Enabled = true;
-                ST7735_cs_bit_7.Checked = false;
-            }
-
-
         }
-        /// <summary>
-        /// This is the port C version, with the same per-bit result: "TFTCS" gives ticked, "null"
-        /// gives enabled and unticked, anything else gives disabled. It overwrites whatever an
-        /// earlier port test left in the shared CS boxes.
-        /// </summary>
-        private void TFT_ST7735_cs_port_C_test(string param)
+        //----------------------------------------------
+        private void V_lib_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            //СS
-            if (param == "TFTCS" && PORTC[0] == "TFTCS")
+            int speed_cpu    = Convert.ToInt32(CPU_Speed.Text, 10);
+            if (Znachenie.Text == "МГц") speed_cpu = speed_cpu * 1000000;
+            int prescaler    = Convert.ToInt32(SPI_prescaler.Text, 10);
+            SPI_PR.Text      = Convert.ToString(speed_cpu / prescaler);
+            if(SPI_OnOff.Checked == false)
             {
-                ST7735_cs_bit_0.Enabled = true;
-                ST7735_cs_bit_0.Checked = true;
+                SPI_prescaler.Enabled = false;
+                SPI_PR.Enabled        = false;
             }
-            if (param == "TFTCS" && PORTC[0] != "TFTCS")
+            //--------изображение
+            String path_indicator_led = System.AppDomain.CurrentDomain.BaseDirectory + "/img";
+            if(R74HC595_support_lcd.Checked == false)
             {
-                ST7735_cs_bit_0.Enabled = false;
-                ST7735_cs_bit_0.Checked = false;
+                R74HC595_img.Image = System.Drawing.Image.FromFile(path_indicator_led + "/74hc595.jpg");
             }
-            if (param == "TFTCS" && PORTC[0] == "null")
-            {
-                ST7735_cs_bit_0.Enabled = true;
-                ST7735_cs_bit_0.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTC[1] == "TFTCS")
-            {
-                ST7735_cs_bit_1.Enabled = true;
-                ST7735_cs_bit_1.Checked = true;
-            }
-            if (param == "TFTCS" && PORTC[1] != "TFTCS")
-            {
-                ST7735_cs_bit_1.Enabled = false;
-                ST7735_cs_bit_1.Checked = false;
-            }
-            if (param == "TFTCS" && PORTC[1] == "null")
-            {
-                ST7735_cs_bit_1.Enabled = true;
-                ST7735_cs_bit_1.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTC[2] == "TFTCS")
-            {
-                ST7735_cs_bit_2.Enabled = true;
-                ST7735_cs_bit_2.Checked = true;
-            }
-            if (param == "TFTCS" && PORTC[2] != "TFTCS")
-            {
-                ST7735_cs_bit_2.Enabled = false;
-                ST7735_cs_bit_2.Checked = false;
-            }
-            if (param == "TFTCS" && PORTC[2] == "null")
-            {
-                ST7735_cs_bit_2.Enabled = true;
-                ST7735_cs_bit_2.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTC[3] == "TFTCS")
-            {
-                ST7735_cs_bit_3.Enabled = true;
-                ST7735_cs_bit_3.Checked = true;
-            }
-            if (param == "TFTCS" && PORTC[3] != "TFTCS")
-            {
-                ST7735_cs_bit_3.Enabled = false;
-                ST7735_cs_bit_3.Checked = false;
-            }
-            if (param == "TFTCS" && PORTC[3] == "null")
-            {
-                ST7735_cs_bit_3.Enabled = true;
-                ST7735_cs_bit_3.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTC[4] == "TFTCS")
-            {
-                ST7735_cs_bit_4.Enabled = true;
-                ST7735_cs_bit_4.Checked = true;
-            }
-            if (param == "TFTCS" && PORTC[4] != "TFTCS")
-            {
-                ST7735_cs_bit_4.Enabled = false;
-                ST7735_cs_bit_4.Checked = false;
-            }
-            if (param == "TFTCS" && PORTC[4] == "null")
-            {
-                ST7735_cs_bit_4.Enabled = true;
-                ST7735_cs_bit_4.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTC[5] == "TFTCS")
-            {
-                ST7735_cs_bit_5.Enabled = true;
-                ST7735_cs_bit_5.Checked = true;
-            }
-            if (param == "TFTCS" && PORTC[5] != "TFTCS")
-            {
-                ST7735_cs_bit_5.Enabled = false;
-                ST7735_cs_bit_5.Checked = false;
-            }
-            if (param == "TFTCS" && PORTC[5] == "null")
-            {
-                ST7735_cs_bit_5.Enabled = true;
-                ST7735_cs_bit_5.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTC[6] == "TFTCS")
-            {
-                ST7735_cs_bit_6.Enabled = true;
-                ST7735_cs_bit_6.Checked = true;
-            }
-            if (param == "TFTCS" && PORTC[6] != "TFTCS")
-            {
-                ST7735_cs_bit_6.Enabled = false;
-                ST7735_cs_bit_6.Checked = false;
-            }
-            if (param == "TFTCS" && PORTC[6] == "null")
-            {
-                ST7735_cs_bit_6.Enabled = true;
-                ST7735_cs_bit_6.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTC[7] == "TFTCS")
-            {
-                ST7735_cs_bit_7.Enabled = true;
-                ST7735_cs_bit_7.Checked = true;
-            }
-            if (param == "TFTCS" && PORTC[7] != "TFTCS")
-            {
-                ST7735_cs_bit_7.Enabled = false;
-                ST7735_cs_bit_7.Checked = false;
-            }
-            if (param == "TFTCS" && PORTC[7] == "null")
-            {
-                ST7735_cs_bit_7.Enabled = true;
-                ST7735_cs_bit_7.Checked = false;
-            }
-
-
+            //----------------
         }
-        /// <summary>
-        /// This is the port D version of the CS mirror. As with the other ports, nothing changes
-        /// unless param is "TFTCS", and entries 0 to 7 of PORTD are read.
-        /// </summary>
-        private void TFT_ST7735_cs_port_D_test(string param)
+        //--------------------------------------------------------------
+        private void UART_OnOff_CheckedChanged(object sender, System.EventArgs e)
         {
-            //СS
-            if (param == "TFTCS" && PORTD[0] == "TFTCS")
+            if (UART_OnOff.Checked == true)
             {
-                ST7735_cs_bit_0.Enabled = true;
-                ST7735_cs_bit_0.Checked = true;
+                UART_BaudRate.Enabled = true;
+                set_pin("RXD", "D", "0");
+                set_pin("TXD", "D", "1");
+                //----------------
             }
-            if (param == "TFTCS" && PORTD[0] != "TFTCS")
+            else
             {
-                ST7735_cs_bit_0.Enabled = false;
-                ST7735_cs_bit_0.Checked = false;
-            }
-            if (param == "TFTCS" && PORTD[0] == "null")
-            {
-                ST7735_cs_bit_0.Enabled = true;
-                ST7735_cs_bit_0.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTD[1] == "TFTCS")
-            {
-                ST7735_cs_bit_1.Enabled = true;
-                ST7735_cs_bit_1.Checked = true;
-            }
-            if (param == "TFTCS" && PORTD[1] != "TFTCS")
-            {
-                ST7735_cs_bit_1.Enabled = false;
-                ST7735_cs_bit_1.Checked = false;
-            }
-            if (param == "TFTCS" && PORTD[1] == "null")
-            {
-                ST7735_cs_bit_1.Enabled = true;
-                ST7735_cs_bit_1.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTD[2] == "TFTCS")
-            {
-                ST7735_cs_bit_2.Enabled = true;
-                ST7735_cs_bit_2.Checked = true;
-            }
-            if (param == "TFTCS" && PORTD[2] != "TFTCS")
-            {
-                ST7735_cs_bit_2.Enabled = false;
-                ST7735_cs_bit_2.Checked = false;
-            }
-            if (param == "TFTCS" && PORTD[2] == "null")
-            {
-                ST7735_cs_bit_2.Enabled = true;
-                ST7735_cs_bit_2.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTD[3] == "TFTCS")
-            {
-                ST7735_cs_bit_3.Enabled = true;
-                ST7735_cs_bit_3.Checked = true;
-            }
-            if (param == "TFTCS" && PORTD[3] != "TFTCS")
-            {
-                ST7735_cs_bit_3.Enabled = false;
-                ST7735_cs_bit_3.Checked = false;
-            }
-            if (param == "TFTCS" && PORTD[3] == "null")
-            {
-                ST7735_cs_bit_3.Enabled = true;
-                ST7735_cs_bit_3.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTD[4] == "TFTCS")
-            {
-                ST7735_cs_bit_4.Enabled = true;
-                ST7735_cs_bit_4.Checked = true;
-            }
-            if (param == "TFTCS" && PORTD[4] != "TFTCS")
-            {
-                ST7735_cs_bit_4.Enabled = false;
-                ST7735_cs_bit_4.Checked = false;
-            }
-            if (param == "TFTCS" && PORTD[4] == "null")
-            {
-                ST7735_cs_bit_4.Enabled = true;
-                ST7735_cs_bit_4.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTD[5] == "TFTCS")
-            {
-                ST7735_cs_bit_5.Enabled = true;
-                ST7735_cs_bit_5.Checked = true;
-            }
-            if (param == "TFTCS" && PORTD[5] != "TFTCS")
-            {
-                ST7735_cs_bit_5.Enabled = false;
-                ST7735_cs_bit_5.Checked = false;
-            }
-            if (param == "TFTCS" && PORTD[5] == "null")
-            {
-                ST7735_cs_bit_5.Enabled = true;
-                ST7735_cs_bit_5.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTD[6] == "TFTCS")
-            {
-                ST7735_cs_bit_6.Enabled = true;
-                ST7735_cs_bit_6.Checked = true;
-            }
-            if (param == "TFTCS" && PORTD[6] != "TFTCS")
-            {
-                ST7735_cs_bit_6.Enabled = false;
-                ST7735_cs_bit_6.Checked = false;
-            }
-            if (param == "TFTCS" && PORTD[6] == "null")
-            {
-                ST7735_cs_bit_6.Enabled = true;
-                ST7735_cs_bit_6.Checked = false;
-            }
-
-
-            if (param == "TFTCS" && PORTD[7] == "TFTCS")
-            {
-                ST7735_cs_bit_7.Enabled = true;
-                ST7735_cs_bit_7.Checked = true;
-            }
-            if (param == "TFTCS" && PORTD[7] != "TFTCS")
-            {
-                ST7735_cs_bit_7.Enabled = false;
-                ST7735_cs_bit_7.Checked = false;
-            }
-            if (param == "TFTCS" && PORTD[7] == "null")
-            {
-                ST7735_cs_bit_7.Enabled = true;
-                ST7735_cs_bit_7.Checked = false;
+                UART_BaudRate.Enabled = false;
+                UART_BaudRate.SelectedIndex = 0;
+                del_pin("RXD");
+                del_pin("TXD");
+                //----------------
             }
         }
-
-
-        /// <summary>
-        /// Copies port A entries 0 to 7 onto the eight A0 bit boxes, keyed on "TFTA0" instead of
-        /// "TFTCS". A bit already holding "TFTCS" is not "TFTA0" and not "null", so its A0 box ends
-        /// up disabled. One bit therefore cannot be ticked for both pins through these boxes.
-        /// </summary>
-        private void TFT_ST7735_a0_port_A_test(string param)
+        //--------------------------------------------------------------
+        private void I2C_OnOff_CheckedChanged(object sender, System.EventArgs e)
         {
-            //A0
-            if (param == "TFTA0" && PORTA[0] == "TFTA0")
+            if (I2C_OnOff.Checked == true)
             {
-                ST7735_a0_bit_0.Enabled = true;
-                ST7735_a0_bit_0.Checked = true;
+                I2C_activ();
             }
-
-            // This block catches every value except "TFTA0", including "null". The "null" block
-            // that follows must run after it, or free bits would stay disabled.
-            if (param == "TFTA0" && PORTA[0] != "TFTA0")
+            else
             {
-                ST7735_a0_bit_0.Enabled = false;
-                ST7735_a0_bit_0.Checked = false;
-            }
-            // "null" is a string value here, not a null reference. This block undoes the disabling
-            // just above for bits that are unassigned.
-            if (param == "TFTA0" && PORTA[0] == "null")
-            {
-                ST7735_a0_bit_0.Enabled = true;
-                ST7735_a0_bit_0.Checked = false;
-            }
-
-
-            // Each A0 bit repeats the same three blocks; only the index and the box name change.
-            if (param == "TFTA0" && PORTA[1] == "TFTA0")
-            {
-                ST7735_a0_bit_1.Enabled = true;
-                ST7735_a0_bit_1.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTA[1] != "TFTA0")
-            {
-                ST7735_a0_bit_1.Enabled = false;
-                ST7735_a0_bit_1.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTA[1] == "null")
-            {
-                ST7735_a0_bit_1.Enabled = true;
-                ST7735_a0_bit_1.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTA[2] == "TFTA0")
-            {
-                ST7735_a0_bit_2.Enabled = true;
-                ST7735_a0_bit_2.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTA[2] != "TFTA0")
-            {
-                ST7735_a0_bit_2.Enabled = false;
-                ST7735_a0_bit_2.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTA[2] == "null")
-            {
-                ST7735_a0_bit_2.Enabled = true;
-                ST7735_a0_bit_2.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTA[3] == "TFTA0")
-            {
-                ST7735_a0_bit_3.Enabled = true;
-                ST7735_a0_bit_3.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTA[3] != "TFTA0")
-            {
-                ST7735_a0_bit_3.Enabled = false;
-                ST7735_a0_bit_3.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTA[3] == "null")
-            {
-                ST7735_a0_bit_3.Enabled = true;
-                ST7735_a0_bit_3.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTA[4] == "TFTA0")
-            {
-                ST7735_a0_bit_4.Enabled = true;
-                ST7735_a0_bit_4.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTA[4] != "TFTA0")
-            {
-                ST7735_a0_bit_4.Enabled = false;
-                ST7735_a0_bit_4.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTA[4] == "null")
-            {
-                ST7735_a0_bit_4.Enabled = true;
-                ST7735_a0_bit_4.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTA[5] == "TFTA0")
-            {
-                ST7735_a0_bit_5.Enabled = true;
-                ST7735_a0_bit_5.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTA[5] != "TFTA0")
-            {
-                ST7735_a0_bit_5.Enabled = false;
-                ST7735_a0_bit_5.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTA[5] == "null")
-            {
-                ST7735_a0_bit_5.Enabled = true;
-                ST7735_a0_bit_5.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTA[6] == "TFTA0")
-            {
-                ST7735_a0_bit_6.Enabled = true;
-                ST7735_a0_bit_6.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTA[6] != "TFTA0")
-            {
-                ST7735_a0_bit_6.Enabled = false;
-                ST7735_a0_bit_6.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTA[6] == "null")
-            {
-                ST7735_a0_bit_6.Enabled = true;
-                ST7735_a0_bit_6.Checked = false;
-            }
-
-
-            // Bit 7 is the last A0 bit read from PORTA, so eight entries are required whenever
-            // param is "TFTA0".
-            if (param == "TFTA0" && PORTA[7] == "TFTA0")
-            {
-                ST7735_a0_bit_7.Enabled = true;
-                ST7735_a0_bit_7.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTA[7] != "TFTA0")
-            {
-                ST7735_a0_bit_7.Enabled = false;
-                ST7735_a0_bit_7.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTA[7] == "null")
-            {
-                ST7735_a0_bit_7.Enabled = true;
-                ST7735_a0_bit_7.Checked = false;
+                I2C_disactiv();
+                //------------------
+                DS1307_OnOff.Checked = false;
+                DS1307_OnOff.Enabled = false;
+                DS3231_OnOff.Checked = false;
+                DS3231_OnOff.Enabled = false;
+                AT24Cx_OnOff.Checked = false;
+                AT24Cx_OnOff.Enabled = false;
+                //------------------
             }
         }
-        /// <summary>
-        /// This is the port B version of the A0 mirror. It shares the ST7735_a0_bit_* boxes with
-        /// the port A version, so the last call decides what they show.
-        /// </summary>
-        private void TFT_ST7735_a0_port_B_test(string param)
+        //----------------------------------------------------------
+        private void I2C_Enter(object sender, System.EventArgs e)
         {
-            //A0
-            if (param == "TFTA0" && PORTB[0] == "TFTA0")
+            if (I2C_OnOff.Checked == true)
             {
-                ST7735_a0_bit_0.Enabled = true;
-                ST7735_a0_bit_0.Checked = true;
-            }
-
-            // This block catches every value except "TFTA0"; it relies on the "null" block below
-            // to re-enable unassigned bits of port B.
-            if (param == "TFTA0" && PORTB[0] != "TFTA0")
-            {
-                ST7735_a0_bit_0.Enabled = false;
-                ST7735_a0_bit_0.Checked = false;
-            }
-            if (param == "TFTA0" && PORTB[0] == "null")
-            {
-                ST7735_a0_bit_0.Enabled = true;
-                ST7735_a0_bit_0.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTB[1] == "TFTA0")
-            {
-                ST7735_a0_bit_1.Enabled = true;
-                ST7735_a0_bit_1.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTB[1] != "TFTA0")
-            {
-                ST7735_a0_bit_1.Enabled = false;
-                ST7735_a0_bit_1.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTB[1] == "null")
-            {
-                ST7735_a0_bit_1.Enabled = true;
-                ST7735_a0_bit_1.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTB[2] == "TFTA0")
-            {
-                ST7735_a0_bit_2.Enabled = true;
-                ST7735_a0_bit_2.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTB[2] != "TFTA0")
-            {
-                ST7735_a0_bit_2.Enabled = false;
-                ST7735_a0_bit_2.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTB[2] == "null")
-            {
-                ST7735_a0_bit_2.Enabled = true;
-                ST7735_a0_bit_2.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTB[3] == "TFTA0")
-            {
-                ST7735_a0_bit_3.Enabled = true;
-                ST7735_a0_bit_3.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTB[3] != "TFTA0")
-            {
-                ST7735_a0_bit_3.Enabled = false;
-                ST7735_a0_bit_3.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTB[3] == "null")
-            {
-                ST7735_a0_bit_3.Enabled = true;
-                ST7735_a0_bit_3.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTB[4] == "TFTA0")
-            {
-                ST7735_a0_bit_4.Enabled = true;
-                ST7735_a0_bit_4.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTB[4] != "TFTA0")
-            {
-                ST7735_a0_bit_4.Enabled = false;
-                ST7735_a0_bit_4.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTB[4] == "null")
-            {
-                ST7735_a0_bit_4.Enabled = true;
-                ST7735_a0_bit_4.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTB[5] == "TFTA0")
-            {
-                ST7735_a0_bit_5.Enabled = true;
-                ST7735_a0_bit_5.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTB[5] != "TFTA0")
-            {
-                ST7735_a0_bit_5.Enabled = false;
-                ST7735_a0_bit_5.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTB[5] == "null")
-            {
-                ST7735_a0_bit_5.Enabled = true;
-                ST7735_a0_bit_5.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTB[6] == "TFTA0")
-            {
-                ST7735_a0_bit_6.Enabled = true;
-                ST7735_a0_bit_6.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTB[6] != "TFTA0")
-            {
-                ST7735_a0_bit_6.Enabled = false;
-                ST7735_a0_bit_6.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTB[6] == "null")
-            {
-                ST7735_a0_bit_6.Enabled = true;
-                ST7735_a0_bit_6.Checked = false;
-            }
-
-
-            if (param == "TFTA0" && PORTB[7] == "TFTA0")
-            {
-                ST7735_a0_bit_7.Enabled = true;
-                ST7735_a0_bit_7.Checked = true;
-            }
-
-            if (param == "TFTA0" && PORTB[7] != "TFTA0")
-            {
-                ST7735_a0_bit_7.Enabled = false;
-                ST7735_a0_bit_7.Checked = false;
-            }
-
-            if (param == "TFTA0" && PORTB[7] == "null")
-            {
-                ST7735_a0_bit_7.Enabled = true;
-                ST7735_a0_bit_7.Checked = false;
+                I2C_test_all_ports();
+                if (I2C_sda_port.Text == "D") I2C_port_D_test("SDA");
             }
         }
+        //-------------------------------------------------------
+        private void I2C_sda_port_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_OnOff.Checked == true)
+            {
+                if (I2C_sda_port.Text == "A") I2C_port_A_test("SDA");
+                if (I2C_sda_port.Text == "B") I2C_port_B_test("SDA");
+                if (I2C_sda_port.Text == "C") I2C_port_C_test("SDA");
+                if (I2C_sda_port.Text == "D") I2C_port_D_test("SDA");
+            }
+        }
+        //---------------------------------------------------------
+        private void I2C_scl_port_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_OnOff.Checked == true)
+            {
+                if (I2C_scl_port.Text == "A") I2C_port_A_test("SCL");
+                if (I2C_scl_port.Text == "B") I2C_port_B_test("SCL");
+                if (I2C_scl_port.Text == "C") I2C_port_C_test("SCL");
+                if (I2C_scl_port.Text == "D") I2C_port_D_test("SCL");
+            }
+        }
+        //-----------------------------------------------------------
+        //----------------------------------------------------------------
+        private void I2C_sda_bit_0_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_sda_bit_0.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_scl_bit_0.Enabled = false; I2C_scl_bit_0.Checked = false;
+                }
+                del_pin("SDA");
+                set_pin("SDA", I2C_sda_port.Text, "0");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_scl_bit_0.Enabled = true;
+                //----------------
+            }
+        }
+        private void I2C_sda_bit_1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_sda_bit_1.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_scl_bit_1.Enabled = false; I2C_scl_bit_1.Checked = false;
+                }
+                del_pin("SDA");
+                set_pin("SDA", I2C_sda_port.Text, "1");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_scl_bit_1.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_sda_bit_2_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_sda_bit_2.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_scl_bit_2.Enabled = false; I2C_scl_bit_2.Checked = false;
+                }
+                del_pin("SDA");
+                set_pin("SDA", I2C_sda_port.Text, "2");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_scl_bit_2.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_sda_bit_3_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_sda_bit_3.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_scl_bit_3.Enabled = false; I2C_scl_bit_3.Checked = false;
+                }
+                del_pin("SDA");
+                set_pin("SDA", I2C_sda_port.Text, "3");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_scl_bit_3.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_sda_bit_4_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_sda_bit_4.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_scl_bit_4.Enabled = false; I2C_scl_bit_4.Checked = false;
+                }
+                del_pin("SDA");
+                set_pin("SDA", I2C_sda_port.Text, "4");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_scl_bit_4.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_sda_bit_5_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_sda_bit_5.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_scl_bit_5.Enabled = false; I2C_scl_bit_5.Checked = false;
+                }
+                del_pin("SDA");
+                set_pin("SDA", I2C_sda_port.Text, "5");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_scl_bit_5.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_sda_bit_6_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_sda_bit_6.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_scl_bit_6.Enabled = false; I2C_scl_bit_6.Checked = false;
+                }
+                del_pin("SDA");
+                set_pin("SDA", I2C_sda_port.Text, "6");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_scl_bit_6.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_sda_bit_7_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_sda_bit_7.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_scl_bit_7.Enabled = false; I2C_scl_bit_7.Checked = false;
+                }
+                del_pin("SDA");
+                set_pin("SDA", I2C_sda_port.Text, "7");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_scl_bit_7.Enabled = true;
+                //----------------
+            }
+        }
+        //------------------------------------------------
+        private void I2C_scl_bit_0_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_scl_bit_0.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_sda_bit_0.Enabled = false; I2C_sda_bit_0.Checked = false;
+                }
+                del_pin("SCL");
+                set_pin("SCL", I2C_scl_port.Text, "0");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_sda_bit_0.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_scl_bit_1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_scl_bit_1.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_sda_bit_1.Enabled = false; I2C_sda_bit_1.Checked = false;
+                }
+                del_pin("SCL");
+                set_pin("SCL", I2C_scl_port.Text, "1");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_sda_bit_1.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_scl_bit_2_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_scl_bit_2.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_sda_bit_2.Enabled = false; I2C_sda_bit_2.Checked = false;
+                }
+                del_pin("SCL");
+                set_pin("SCL", I2C_scl_port.Text, "2");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_sda_bit_2.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_scl_bit_3_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_scl_bit_3.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_sda_bit_3.Enabled = false; I2C_sda_bit_3.Checked = false;
+                }
+                del_pin("SCL");
+                set_pin("SCL", I2C_scl_port.Text, "3");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_sda_bit_3.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_scl_bit_4_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_scl_bit_4.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_sda_bit_4.Enabled = false; I2C_sda_bit_4.Checked = false;
+                }
+                del_pin("SCL");
+                set_pin("SCL", I2C_scl_port.Text, "4");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_sda_bit_4.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_scl_bit_5_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_scl_bit_5.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_sda_bit_5.Enabled = false; I2C_sda_bit_5.Checked = false;
+                }
+                del_pin("SCL");
+                set_pin("SCL", I2C_scl_port.Text, "5");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_sda_bit_5.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_scl_bit_6_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_scl_bit_6.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_sda_bit_6.Enabled = false; I2C_sda_bit_6.Checked = false;
+                }
+                del_pin("SCL");
+                set_pin("SCL", I2C_scl_port.Text, "6");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_sda_bit_6.Enabled = true;
+                //----------------
+            }
+        }
+
+        private void I2C_scl_bit_7_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (I2C_scl_bit_7.Checked == true)
+            {
+                if (I2C_scl_port.Text == I2C_sda_port.Text)
+                {
+                    I2C_sda_bit_7.Enabled = false; I2C_sda_bit_7.Checked = false;
+                }
+                del_pin("SCL");
+                set_pin("SCL", I2C_scl_port.Text, "7");
+                I2C_test_all_ports();
+                //----------------
+            }
+            else
+            {
+                I2C_sda_bit_7.Enabled = true;
+                //----------------
+            }
+        }
+        //-------------------------------------------------------------
+        private void W1_OnOff_CheckedChanged_1(object sender, System.EventArgs e)
+        {
+            if (W1_OnOff.Checked == true)
+            {
+                W1_port.Enabled = true;
+                //-----------
+                W1_reser_pins();
+                W1_on_pins();
+                if (W1_port.Text == "A") W1_port_A_test("1W");
+                if (W1_port.Text == "B") W1_port_B_test("1W");
+                if (W1_port.Text == "C") W1_port_C_test("1W");
+                if (W1_port.Text == "D") W1_port_D_test("1W");
+                //-----------
+                DS1820_OnOff.Enabled = true;
+                W1_aktiv.Enabled     = false;
+                //--------------
+                if (Tip_MK.Text == "ATmega8A" || Tip_MK.Text == "ATmega328P") //ATmega16,32
+                {
+                    W1_port.Items.Remove("A");
+                    //------
+                    if (SPI_OnOff.Checked == true)
+                    {
+                        W1_pin_3.Enabled = false;
+                        W1_pin_4.Enabled = false;
+                        W1_pin_5.Enabled = false;
+                    }
+                }
+                //----------------
+            }
+            else
+            {
+                W1_port.Enabled = false;
+                //-----------
+                W1_reser_pins();
+                W1_off_pins();
+                //------------
+                DS1820_OnOff.Enabled = false;
+                DS1820_OnOff.Checked = false;
+                W1_aktiv.Enabled     = true;
+                W1_port.SelectedIndex = 0;
+                del_pin("1W");
+                //----------------
+            }
+        }
+        //---------------------------------------------
+        private void W1_port_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (W1_OnOff.Checked == true)
+            {
+                if (W1_port.Text == "A") W1_port_A_test("1W");
+                if (W1_port.Text == "B") W1_port_B_test("1W");
+                if (W1_port.Text == "C") W1_port_C_test("1W");
+                if (W1_port.Text == "D") W1_port_D_test("1W");
+            }
+        }
+        //--------------------------------------------
+        private void W1_Enter(object sender, System.EventArgs e)
+        {
+            if (W1_OnOff.Checked == true)
+            {
+                if (W1_port.Text == "A") W1_port_A_test("1W");
+                if (W1_port.Text == "B") W1_port_B_test("1W");
+                if (W1_port.Text == "C") W1_port_C_test("1W");
+                if (W1_port.Text == "D") W1_port_D_test("1W");
+            }
+        }
+        //---------------------------------------------
+        private void W1_pin_0_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (W1_pin_0.Checked == true)
+            {
+                del_pin("1W");
+                set_pin("1W", W1_port.Text, "0");
+            }
+        }
+
+        private void W1_pin_1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (W1_pin_1.Checked == true)
+            {
+                del_pin("1W");
+                set_pin("1W", W1_port.Text, "1");
+            }
+        }
+
+        private void W1_pin_2_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (W1_pin_2.Checked == true)
+            {
+                del_pin("1W");
+                set_pin("1W", W1_port.Text, "2");
+            }
+        }
+
+        private void W1_pin_3_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (W1_pin_3.Checked == true)
+            {
+                del_pin("1W");
+                set_pin("1W", W1_port.Text, "3");
+            }
+        }
+
+        private void W1_pin_4_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (W1_pin_4.Checked == true)
+            {
+                del_pin("1W");
+                set_pin("1W", W1_port.Text, "4");
+            }
+        }
+
+        private void W1_pin_5_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (W1_pin_5.Checked == true)
+            {
+                del_pin("1W");
+                set_pin("1W", W1_port.Text, "5");
+            }
+        }
+
+        private void W1_pin_6_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (W1_pin_6.Checked == true)
+            {
+                del_pin("1W");
+                set_pin("1W", W1_port.Text, "6");
+            }
+        }
+
+        private void W1_pin_7_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (W1_pin_7.Checked == true)
+            {
+                del_pin("1W");
+                set_pin("1W", W1_port.Text, "7");
+            }
+        }
+        //------------------------------------------------------------
+        private void SPI_OnOff_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (SPI_OnOff.Checked == true)
+            {
+                SPI_mode.Enabled      = true;
+                SPI_prescaler.Enabled = true;
+                SPI_polaric.Enabled   = true;
+                SPI_front.Enabled     = true;
+                SPI_napravlrnie.Enabled = true;
+                SPI_PR.Enabled        = true;
+                del_pin("MOSI");
+                del_pin("MISO");
+                del_pin("SCK");
+                del_pin("SS");
+                ST7735_OnOff.Checked = false;
+                ST7735_OnOff.Enabled = false;
+                SPI_mode.Text = "Master";
+                //-----------------------------------
+                if(Tip_MK.Text == "ATmega8A" || Tip_MK.Text == "ATmega328P")
+                {
+                    set_pin("SS"  , "B", "2");
+                    set_pin("MOSI", "B", "3");
+                    set_pin("MISO", "B", "4");
+                    set_pin("SCK" , "B", "5");
+                }
+                if(Tip_MK.Text == "ATmega16" || Tip_MK.Text == "ATmega32")
+                {
+                    set_pin("SS"  , "B", "4");
+                    set_pin("MOSI", "B", "5");
+                    set_pin("MISO", "B", "6");
+                    set_pin("SCK" , "B", "7");
+                }
+                //------------------------------------
+                if(I2C_OnOff.Checked == true)
+                {
+                    I2C_set_spi_pins(Tip_MK.Text);
+                }
+                //----------------
+            }
+            else
+            {
+                SPI_mode.Enabled        = false;
+                SPI_prescaler.Enabled   = false;
+                SPI_polaric.Enabled     = false;
+                SPI_front.Enabled       = false;
+                SPI_napravlrnie.Enabled = false;
+                SPI_PR.Enabled          = false;
+                del_pin("MOSI");
+                del_pin("MISO");
+                del_pin("SCK");
+                del_pin("SS");
+                ST7735_OnOff.Enabled = true;
+                SPI_mode.Text = "Master";
+                if(I2C_OnOff.Checked == true)
+                {
+                    I2C_reset_spi_pins(Tip_MK.Text);
+                }
+                //----------------
+            }
+        }
+        //------------------------------------------------------------
+        private void SPI_mode_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (SPI_OnOff.Checked == true)
+            {
+                if (SPI_mode.Text == "Master")
+                {
+                    SPI_prescaler.Enabled = true;
+                }
+                else
+                {
+                    SPI_prescaler.Enabled = false;
+                }
+                //----------------
+            }
+        }
+        //--------------
+        private void SPI_prescaler_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            int speed_cpu = Convert.ToInt32(CPU_Speed.Text, 10);
+            if (Znachenie.Text == "МГц") speed_cpu = speed_cpu * 1000000;
+            int prescaler      = Convert.ToInt32(SPI_prescaler.Text, 10);
+            SPI_PR.Text        = Convert.ToString(speed_cpu / prescaler);
+        }
+        //--------------------------------------------------------
+        private void SPI_Enter(object sender, System.EventArgs e)
+        {
+            int speed_cpu = Convert.ToInt32(CPU_Speed.Text, 10);
+            int prescaler = Convert.ToInt32(SPI_prescaler.Text, 10);
+            if (SPI_OnOff.Checked == true)
+            {
+                if (Znachenie.Text == "МГц") speed_cpu = speed_cpu * 1000000;
+                SPI_PR.Text   = Convert.ToString(speed_cpu / prescaler);
+                //--------------
+            }
+        }
+        //------------------------------------------------------------
+        private void ADC_OnOff_CheckedChanged_1(object sender, System.EventArgs e)
+        {
+            if (ADC_OnOff.Checked == true)
+            {
+                Volt_opornoe.Enabled = true;
+                ION_OnOff.Enabled = true;
+                //----------------
+            }
+            else
+            {
+                Volt_opornoe.Enabled = false;
+                ION_OnOff.Enabled = false;
+                //----------------
+            }
+        }
+        //-------------------------------------------------------
+        private void Volt_opornoe_TextChanged(object sender, System.EventArgs e)
+        {
+            System.Globalization.NumberFormatInfo provider = new System.Globalization.NumberFormatInfo();
+            provider.NumberGroupSeparator = ".";
+            string text = Volt_opornoe.Text;
+            try
+            {
+                double d = Convert.ToDouble(text, provider);
+                if (d >= 5.0)
+                {
+                    Volt_opornoe.Text = "5.0";
+                }
+                //-----------------
+            }
+            catch
+            {
+                Volt_opornoe.Text = "1.1";
+            }
+            //--------------------
+        }
+        //-------------------------------------------------------
+        private void Timers_OnOff_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (Timers_OnOff.Checked == true)
+            {
+                T0.Enabled = T1.Enabled = T2.Enabled = T3.Enabled = T4.Enabled = T5.Enabled = T6.Enabled = T7.Enabled = true;
+                //-------------------------
+            }
+            else
+            {
+                T0.Enabled = T1.Enabled = T2.Enabled = T3.Enabled = T4.Enabled = T5.Enabled = T6.Enabled = T7.Enabled = false;
+                T0.Checked = T1.Checked = T2.Checked = T3.Checked = T4.Checked = T5.Checked = T6.Checked = T7.Checked = false;
+                T0_Period.Text = "1";
+                T1_Period.Text = "1";
+                T2_Period.Text = "1";
+                T3_Period.Text = "1";
+                T4_Period.Text = "1";
+                T5_Period.Text = "1";
+                T6_Period.Text = "1";
+                T7_Period.Text = "1";
+            }
+        }
+        //-------------------------------------------------------
+        private void T0_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (T0.Checked == true)
+            {
+                T0_Period.Enabled = true;
+                //---------
+            }
+            else
+            {
+                T0_Period.Enabled = false;
+                //---------
+            }
+        }
+        //-----------------------------------------------------
+        private void T1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (T1.Checked == true)
+            {
+                T1_Period.Enabled = true;
+                //---------
+            }
+            else
+            {
+                T1_Period.Enabled = false;
+                //---------
+            }
+        }
+        //-----------------------------------------------------
+        private void T2_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (T2.Checked == true)
+            {
+                T2_Period.Enabled = true;
+                //---------
+            }
+            else
+            {
+                T2_Period.Enabled = false;
+                //---------
+            }
+        }
+        //-----------------------------------------------------
+        private void T3_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (T3.Checked == true)
+            {
+                T3_Period.Enabled = true;
+                //---------
+            }
+            else
+            {
+                T3_Period.Enabled = false;
+                //---------
+            }
+        }
+        //-----------------------------------------------------
+        private void T4_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (T4.Checked == true)
+            {
+                T4_Period.Enabled = true;
+                //---------
+            }
+            else
+            {
+                T4_Period.Enabled = false;
+                //---------
+            }
+        }
+        //-----------------------------------------------------
+        private void T5_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (T5.Checked == true)
+            {
+                T5_Period.Enabled = true;
+                //---------
+            }
+            else
+            {
+                T5_Period.Enabled = false;
+                //---------
+            }
+        }
+        //-----------------------------------------------------
+        private void T6_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (T6.Checked == true)
+            {
+                T6_Period.Enabled = true;
+                //---------
+            }
+            else
+            {
+                T6_Period.Enabled = false;
+                //---------
+            }
+        }
+        //------------------------------------------------------
+        private void T7_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (T7.Checked == true)
+            {
+                T7_Period.Enabled = true;
+                //---------
+            }
+            else
+            {
+                T7_Period.Enabled = false;
+                //---------
+            }
+        }
+        //-----------------------------------------
+        private void T0_Period_TextChanged(object sender, System.EventArgs e)
+        {
+
+            try
+            {
+                int num = Convert.ToInt32(T0_Period.Text);
+                if (num > 65535) T0_Period.Text = "65535";
+                if (num == 0) T0_Period.Text = "1";
+            }
+            catch
+            {
+                T0_Period.Text = "1";
+                //-------------------
+            }
+            //--------------------
+        }
+        //-----------------------------------------
+        private void T1_Period_TextChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                int num = Convert.ToInt32(T1_Period.Text);
+                if (num > 65535) T1_Period.Text = "65535";
+                if (num == 0) T1_Period.Text = "1";
+            }
+            catch
+            {
+                T1_Period.Text = "1";
+                //-------------------
+            }
+            //--------------------
+        }
+        //-----------------------------------------
+        private void T2_Period_TextChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                int num = Convert.ToInt32(T2_Period.Text);
+                if (num > 65535) T2_Period.Text = "65535";
+                if (num == 0) T2_Period.Text = "1";
+            }
+            catch
+            {
+                T2_Period.Text = "1";
+                //-------------------
+            }
+            //--------------------
+        }
+        //-----------------------------------------
+        private void T3_Period_TextChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                int num = Convert.ToInt32(T3_Period.Text);
+                if (num > 65535) T3_Period.Text = "65535";
+                if (num == 0) T3_Period.Text = "1";
+            }
+            catch
+            {
+                T3_Period.Text = "1";
+                //-------------------
+            }
+            //--------------------
+        }
+        //-----------------------------------------
+        private void T4_Period_TextChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                int num = Convert.ToInt32(T4_Period.Text);
+                if (num > 65535) T4_Period.Text = "65535";
+                if (num == 0) T4_Period.Text = "1";
+            }
+            catch
+            {
+                T4_Period.Text = "1";
+                //-------------------
+            }
+            //--------------------
+        }
+        //-----------------------------------------
+        private void T5_Period_TextChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                int num = Convert.ToInt32(T5_Period.Text);
+                if (num > 65535) T5_Period.Text = "65535";
+                if (num == 0) T5_Period.Text = "1";
+            }
+            catch
+            {
+                T5_Period.Text = "1";
+                //-------------------
+            }
+            //--------------------
+        }
+        //-----------------------------------------
+        private void T6_Period_TextChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                int num = Convert.ToInt32(T6_Period.Text);
+                if (num > 65535) T6_Period.Text = "65535";
+                if (num == 0) T6_Period.Text = "1";
+            }
+            catch
+            {
+                T6_Period.Text = "1";
+                //-------------------
+            }
+            //--------------------
+        }
+        //-----------------------------------------
+        private void T7_Period_TextChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                int num = Convert.ToInt32(T7_Period.Text);
+                if (num > 65535) T7_Period.Text = "65535";
+                if (num == 0) T7_Period.Text = "1";
+            }
+            catch
+            {
+                T7_Period.Text = "1";
+                //-------------------
+            }
+            //--------------------
+        }
+        //--------------------------------------------------
+        private void LCD_OnOff_CheckedChanged_1(object sender, System.EventArgs e)
+        {
+            if (LCD_OnOff.Checked == true)
+            {
+                R74HC595_support_lcd.Enabled = false;
+                lcd_1602_activ();
+                lcd_1602_port_test_all();
+                if (Tip_MK.Text == "ATmega8A" || Tip_MK.Text == "ATmega328P") //ATmega16,32
+                {
+                    LCD1602_port_RS.Items.Remove("A");
+                    LCD1602_port_E.Items.Remove("A");
+                    LCD1602_port_D4.Items.Remove("A");
+                    LCD1602_port_D5.Items.Remove("A");
+                    LCD1602_port_D6.Items.Remove("A");
+                    LCD1602_port_D7.Items.Remove("A");
+                    LCD1602_port_RS.SelectedIndex = 0;
+                    LCD1602_port_E.SelectedIndex  = 0;
+                    LCD1602_port_D4.SelectedIndex = 0;
+                    LCD1602_port_D5.SelectedIndex = 0;
+                    LCD1602_port_D6.SelectedIndex = 0;
+                    LCD1602_port_D7.SelectedIndex = 0;
+                    //------
+                    if (SPI_OnOff.Checked == true)
+                    {
+                        LCD1602_rs_pin_3.Enabled = false;
+                        LCD1602_rs_pin_4.Enabled = false;
+                        LCD1602_rs_pin_5.Enabled = false;
+                        LCD1602_e_pin_3.Enabled  = false;
+                        LCD1602_e_pin_4.Enabled  = false;
+                        LCD1602_e_pin_5.Enabled  = false;
+                        LCD1602_d4_pin_3.Enabled = false;
+                        LCD1602_d4_pin_4.Enabled = false;
+                        LCD1602_d4_pin_5.Enabled = false;
+                        LCD1602_d5_pin_3.Enabled = false;
+                        LCD1602_d5_pin_4.Enabled = false;
+                        LCD1602_d5_pin_5.Enabled = false;
+                        LCD1602_d6_pin_3.Enabled = false;
+                        LCD1602_d6_pin_4.Enabled = false;
+                        LCD1602_d6_pin_5.Enabled = false;
+                        LCD1602_d7_pin_3.Enabled = false;
+                        LCD1602_d7_pin_4.Enabled = false;
+                        LCD1602_d7_pin_5.Enabled = false;
+                    }
+                }
+                LCD1602_port_RS.SelectedIndex = 0;
+                LCD1602_port_E.SelectedIndex  = 0;
+                LCD1602_port_D4.SelectedIndex = 0;
+                LCD1602_port_D5.SelectedIndex = 0;
+                LCD1602_port_D6.SelectedIndex = 0;
+                LCD1602_port_D7.SelectedIndex = 0;
+                String path_app = System.AppDomain.CurrentDomain.BaseDirectory + "/img";
+                R74HC595_img.Image = System.Drawing.Image.FromFile(path_app + "/74hc595.jpg");
+                R74HC595_support_lcd.Checked = false;
+            }
+            else
+            {
+                lcd_1602_disactiv();
+                LCD_1602_text_OnOff.Checked = false;
+                if (R74HC595_OnOff.Checked == true)
+                {
+                    R74HC595_support_lcd.Enabled = true;
+                }
+                del_pin("LCDRS");
+                del_pin("LCD_E");
+                del_pin("LCDD4");
+                del_pin("LCDD5");
+                del_pin("LCDD6");
+                del_pin("LCDD7");
+            }
+        }
+        //---------------------------
+        private void LCD1602_Enter(object sender, System.EventArgs e)
+        {
+            if (LCD_OnOff.Checked == true)
+            {
+                lcd_1602_port_test_all();
+            }
+        }
+        //-----------------
+        private void LCD1602_port_RS_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (LCD1602_port_RS.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
+        }
+        //--------------------------------------------
+        private void LCD1602_port_E_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (LCD1602_port_E.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
+        }
+        //--------------------------------------------
+        private void LCD1602_port_D4_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (LCD1602_port_D4.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
+        }
+        //--------------------------------------------
+        private void LCD1602_port_D5_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (LCD1602_port_D5.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
+        }
+        //--------------------------------------------
+        private void LCD1602_port_D6_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (LCD1602_port_D6.Enabled == true)
+            {
+                lcd_1602_port_test_all();
+            }
+        }
+        //--------------------------------------------
     }
 }

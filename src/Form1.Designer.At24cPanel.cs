@@ -12,7 +12,7 @@ namespace main
         /// <summary>
         /// Finishes form setup: resumes every container's layout and ends image initialization.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeComponentAt24cPanel()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.I2C_aktiv_3.TabIndex = 0x37;

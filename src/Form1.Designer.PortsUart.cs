@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace main {
     public partial class Form1 : System.Windows.Forms.Form {
-        private void InitializeComponentPart2() {
+        private void InitializeComponentPortsUart() {
             // PORT D
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             //

@@ -2,7 +2,7 @@ namespace main
 {
   partial class Form1
   {
-    private void InitializeComponentPart5()
+    private void InitializeComponentSt7735Clocks()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
       this.LCD1602_port_RS.Items.AddRange(new object[] {

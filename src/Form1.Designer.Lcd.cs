@@ -9,7 +9,7 @@ namespace main
         /// <summary>
         /// Each panel groups one line's pins, so only one stays checked.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeComponentLcd()
         {
             LCD_1602_text_x.Name = "LCD_1602_text_x";
             LCD_1602_text_x.Size = new Size(38, 21);

@@ -12,7 +12,7 @@ namespace main
         /// Pin controls run from bit 7 at the left to bit 0 at the right, aligned under matching
         /// digit labels.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentBusesTimers()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             // I2C

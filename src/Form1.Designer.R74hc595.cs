@@ -15,7 +15,7 @@ namespace main
         /// Bit radio buttons run from 7 to 0, left to right, 21 px apart. Most controls start
         /// disabled.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeComponentR74hc595()
         {
             this.DS3231_month.TextChanged += new System.EventHandler(this.DS3231_month_TextChanged);
             // 
