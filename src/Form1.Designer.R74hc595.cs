@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO.Ports;
 using System.Resources;
 using System.Windows.Forms;
 
