@@ -534,7 +534,7 @@ namespace main
             // 51, then 55, shown as "0x55". Text shorter than two characters or with hex letters
             // throws here.
             string add = AT24Cx_add.Text;
-            add = Convert.ToString(add.Substring(2));
+            add = add.Substring(2);
             int a = Convert.ToInt16(add);
             if (AT24Cx_add_A0.Text == "0")
             {
@@ -562,7 +562,7 @@ namespace main
         private void AT24Cx_add_A1_Click(object sender, EventArgs e)
         {
             string add = AT24Cx_add.Text;
-            add = Convert.ToString(add.Substring(2));
+            add = add.Substring(2);
             int a = Convert.ToInt16(add);
             if (AT24Cx_add_A1.Text == "0")
             {
@@ -588,7 +588,7 @@ namespace main
         private void AT24Cx_add_A2_Click(object sender, EventArgs e)
         {
             string add = AT24Cx_add.Text;
-            add = Convert.ToString(add.Substring(2));
+            add = add.Substring(2);
             int a = Convert.ToInt16(add);
             if (AT24Cx_add_A2.Text == "0")
             {

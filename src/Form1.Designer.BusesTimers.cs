@@ -520,7 +520,7 @@ namespace main
             this.W1_OnOff.TabIndex = 0;
             this.W1_OnOff.Text = "Включение шины 1W";
             this.W1_OnOff.UseVisualStyleBackColor = true;
-            this.W1_OnOff.CheckedChanged += new System.EventHandler(this.W1_OnOff_CheckedChanged_1);
+            this.W1_OnOff.CheckedChanged += new System.EventHandler(this.W1_OnOff_CheckedChanged);
             // SPI
             this.SPI.BackColor = System.Drawing.Color.WhiteSmoke;
             this.SPI.Controls.Add(this.SPI_PR);
@@ -710,7 +710,7 @@ namespace main
             this.ADC_OnOff.TabIndex = 0;
             this.ADC_OnOff.Text = "Включение АЦП";
             this.ADC_OnOff.UseVisualStyleBackColor = true;
-            this.ADC_OnOff.CheckedChanged += new System.EventHandler(this.ADC_OnOff_CheckedChanged_1);
+            this.ADC_OnOff.CheckedChanged += new System.EventHandler(this.ADC_OnOff_CheckedChanged);
             // Timers
             this.Timers.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Timers.Controls.Add(this.groupBox5);

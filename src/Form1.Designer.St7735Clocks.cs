@@ -44,7 +44,7 @@ namespace main
       this.LCD_OnOff.TabIndex = 0;
       this.LCD_OnOff.Text = "Включение ЖК дисплея 4-х битная шина";
       this.LCD_OnOff.UseVisualStyleBackColor = true;
-      this.LCD_OnOff.CheckedChanged += new System.EventHandler(this.LCD_OnOff_CheckedChanged_1);
+      this.LCD_OnOff.CheckedChanged += new System.EventHandler(this.LCD_OnOff_CheckedChanged);
       // 
       // ST7735
       // 
@@ -1048,14 +1048,14 @@ namespace main
       this.DS1307.Controls.Add(this.label119);
       this.DS1307.Controls.Add(this.DS1307_minute);
       this.DS1307.Controls.Add(this.DS1307_hour);
-      this.DS1307.Controls.Add(this.DS1302_time_OnOff);
+      this.DS1307.Controls.Add(this.DS1307_time_OnOff);
       this.DS1307.Controls.Add(this.label117);
       this.DS1307.Controls.Add(this.label116);
       this.DS1307.Controls.Add(this.label115);
       this.DS1307.Controls.Add(this.DS1307_year);
       this.DS1307.Controls.Add(this.DS1307_month);
       this.DS1307.Controls.Add(this.DS1307_day);
-      this.DS1307.Controls.Add(this.DS1302_data_OnOff);
+      this.DS1307.Controls.Add(this.DS1307_data_OnOff);
       this.DS1307.Controls.Add(this.label114);
       this.DS1307.Controls.Add(this.DS1307_level);
       this.DS1307.Controls.Add(this.label113);
@@ -1127,17 +1127,17 @@ namespace main
       this.DS1307_hour.Text = "0";
       this.DS1307_hour.TextChanged += new System.EventHandler(this.DS1307_hour_TextChanged);
       // 
-      // DS1302_time_OnOff
+      // DS1307_time_OnOff
       // 
-      this.DS1302_time_OnOff.AutoSize = true;
-      this.DS1302_time_OnOff.Enabled = false;
-      this.DS1302_time_OnOff.Location = new System.Drawing.Point(34, 145);
-      this.DS1302_time_OnOff.Name = "DS1302_time_OnOff";
-      this.DS1302_time_OnOff.Size = new System.Drawing.Size(59, 17);
-      this.DS1302_time_OnOff.TabIndex = 33;
-      this.DS1302_time_OnOff.Text = "Время";
-      this.DS1302_time_OnOff.UseVisualStyleBackColor = true;
-      this.DS1302_time_OnOff.CheckedChanged += new System.EventHandler(this.DS1302_time_OnOff_CheckedChanged);
+      this.DS1307_time_OnOff.AutoSize = true;
+      this.DS1307_time_OnOff.Enabled = false;
+      this.DS1307_time_OnOff.Location = new System.Drawing.Point(34, 145);
+      this.DS1307_time_OnOff.Name = "DS1307_time_OnOff";
+      this.DS1307_time_OnOff.Size = new System.Drawing.Size(59, 17);
+      this.DS1307_time_OnOff.TabIndex = 33;
+      this.DS1307_time_OnOff.Text = "Время";
+      this.DS1307_time_OnOff.UseVisualStyleBackColor = true;
+      this.DS1307_time_OnOff.CheckedChanged += new System.EventHandler(this.DS1307_time_OnOff_CheckedChanged);
       // 
       // label117
       // 
@@ -1199,17 +1199,17 @@ namespace main
       this.DS1307_day.Text = "1";
       this.DS1307_day.TextChanged += new System.EventHandler(this.DS1307_day_TextChanged);
       // 
-      // DS1302_data_OnOff
+      // DS1307_data_OnOff
       // 
-      this.DS1302_data_OnOff.AutoSize = true;
-      this.DS1302_data_OnOff.Enabled = false;
-      this.DS1302_data_OnOff.Location = new System.Drawing.Point(34, 109);
-      this.DS1302_data_OnOff.Name = "DS1302_data_OnOff";
-      this.DS1302_data_OnOff.Size = new System.Drawing.Size(52, 17);
-      this.DS1302_data_OnOff.TabIndex = 26;
-      this.DS1302_data_OnOff.Text = "Дата";
-      this.DS1302_data_OnOff.UseVisualStyleBackColor = true;
-      this.DS1302_data_OnOff.CheckedChanged += new System.EventHandler(this.DS1302_data_OnOff_CheckedChanged);
+      this.DS1307_data_OnOff.AutoSize = true;
+      this.DS1307_data_OnOff.Enabled = false;
+      this.DS1307_data_OnOff.Location = new System.Drawing.Point(34, 109);
+      this.DS1307_data_OnOff.Name = "DS1307_data_OnOff";
+      this.DS1307_data_OnOff.Size = new System.Drawing.Size(52, 17);
+      this.DS1307_data_OnOff.TabIndex = 26;
+      this.DS1307_data_OnOff.Text = "Дата";
+      this.DS1307_data_OnOff.UseVisualStyleBackColor = true;
+      this.DS1307_data_OnOff.CheckedChanged += new System.EventHandler(this.DS1307_data_OnOff_CheckedChanged);
       // 
       // label114
       // 

@@ -499,8 +499,8 @@ namespace main
         private System.Windows.Forms.CheckBox ADC_OnOff;
         private System.Windows.Forms.CheckBox AT24Cx_OnOff;
         private System.Windows.Forms.CheckBox AT24Cx_add_bit;
-        private System.Windows.Forms.CheckBox DS1302_data_OnOff;
-        private System.Windows.Forms.CheckBox DS1302_time_OnOff;
+        private System.Windows.Forms.CheckBox DS1307_data_OnOff;
+        private System.Windows.Forms.CheckBox DS1307_time_OnOff;
         private System.Windows.Forms.CheckBox DS1307_OnOff;
         private System.Windows.Forms.CheckBox DS1307_SQW_OUT_OnOff;
         private System.Windows.Forms.CheckBox DS1820_OnOff;
@@ -564,7 +564,7 @@ namespace main
         private System.Windows.Forms.RadioButton ST7735_cs_bit_5;
         private System.Windows.Forms.RadioButton ST7735_cs_bit_6;
         private System.Windows.Forms.RadioButton ST7735_cs_bit_7;
-        private System.Windows.Forms.Button Projecr_go;
+        private System.Windows.Forms.Button Project_go;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.PictureBox Pic_MK;
         private System.Windows.Forms.PictureBox Pic_mk_takt;
@@ -1083,8 +1083,8 @@ namespace main
             this.ADC_OnOff = new System.Windows.Forms.CheckBox();
             this.AT24Cx_OnOff = new System.Windows.Forms.CheckBox();
             this.AT24Cx_add_bit = new System.Windows.Forms.CheckBox();
-            this.DS1302_data_OnOff = new System.Windows.Forms.CheckBox();
-            this.DS1302_time_OnOff = new System.Windows.Forms.CheckBox();
+            this.DS1307_data_OnOff = new System.Windows.Forms.CheckBox();
+            this.DS1307_time_OnOff = new System.Windows.Forms.CheckBox();
             this.DS1307_OnOff = new System.Windows.Forms.CheckBox();
             this.DS1307_SQW_OUT_OnOff = new System.Windows.Forms.CheckBox();
             this.DS1820_OnOff = new System.Windows.Forms.CheckBox();
@@ -1148,7 +1148,7 @@ namespace main
             this.ST7735_cs_bit_5 = new System.Windows.Forms.RadioButton();
             this.ST7735_cs_bit_6 = new System.Windows.Forms.RadioButton();
             this.ST7735_cs_bit_7 = new System.Windows.Forms.RadioButton();
-            this.Projecr_go = new System.Windows.Forms.Button();
+            this.Project_go = new System.Windows.Forms.Button();
             this.button1 = new System.Windows.Forms.Button();
             this.Pic_MK = new System.Windows.Forms.PictureBox();
             this.Pic_mk_takt = new System.Windows.Forms.PictureBox();

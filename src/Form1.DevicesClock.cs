@@ -425,20 +425,20 @@ namespace main
                 DS3231_OnOff.Checked = false;
                 DS1307_SQW_OUT_OnOff.Enabled = true;
                 DS1307_level.Enabled = true;
-                DS1302_data_OnOff.Enabled = true;
-                DS1302_time_OnOff.Enabled = true;
+                DS1307_data_OnOff.Enabled = true;
+                DS1307_time_OnOff.Enabled = true;
 
 
             }
             else
             {
                 DS1307_SQW_OUT_OnOff.Enabled = false;
-                DS1302_data_OnOff.Enabled = false;
-                DS1302_time_OnOff.Enabled = false;
+                DS1307_data_OnOff.Enabled = false;
+                DS1307_time_OnOff.Enabled = false;
 
                 DS1307_SQW_OUT_OnOff.Checked = false;
-                DS1302_data_OnOff.Checked = false;
-                DS1302_time_OnOff.Checked = false;
+                DS1307_data_OnOff.Checked = false;
+                DS1307_time_OnOff.Checked = false;
 
 
                 DS1307_level.Enabled = false;
@@ -473,9 +473,9 @@ namespace main
             }
         }
 
-        private void DS1302_data_OnOff_CheckedChanged(object sender, EventArgs e)
+        private void DS1307_data_OnOff_CheckedChanged(object sender, EventArgs e)
         {
-            if (DS1302_data_OnOff.Checked)
+            if (DS1307_data_OnOff.Checked)
             {
                 DS1307_day.Enabled = true;
                 DS1307_month.Enabled = true;
@@ -588,9 +588,9 @@ namespace main
             }
         }
 
-        private void DS1302_time_OnOff_CheckedChanged(object sender, EventArgs e)
+        private void DS1307_time_OnOff_CheckedChanged(object sender, EventArgs e)
         {
-            if (DS1302_time_OnOff.Checked)
+            if (DS1307_time_OnOff.Checked)
             {
                 DS1307_hour.Enabled = true;
                 DS1307_minute.Enabled = true;

@@ -7,14 +7,14 @@ namespace main
     {
         /// <summary>
         /// Builds main.c for a new project from the form's choices. Nothing is written when
-        /// CreatDir returns the string "false". Setup lines are collected in A1 in the order the
+        /// CreateDir returns the string "false". Setup lines are collected in A1 in the order the
         /// sections below run: ports, 1-Wire, 74HC595, ADC, EEPROM, clocks, UART, SPI, timers and
         /// then displays. Moving a section changes where its calls land in the generated main.
         /// </summary>
-        void Projecr_go_Click(object sender, EventArgs e)
+        void Project_go_Click(object sender, EventArgs e)
         {
             // Создаем папку для проекта
-            if(CreatDir(Project_Name.Text) == "false") return;
+            if(CreateDir(Project_Name.Text) == "false") return;
             // The progress bar runs from 0 to 100 in fixed steps per section. It reaches 100 only
             // if every step completes without an exception.
             progressBar1.Maximum = 100;
@@ -369,7 +369,7 @@ namespace main
                     if (DS1307_SQW_OUT_chastota.Text == "32768") A1 += "\n// Инициализация DS1307\nds1307_init();\n// Включить вывод SQW/OUT с частотой 32768Гц\nds1307_sqw_on(DS1307_SQW_OUT_32);\n";
                 }
                 // Установка даты
-                if (DS1302_data_OnOff.Checked)
+                if (DS1307_data_OnOff.Checked)
                 {
                     // Remove(0, 2) drops the first two characters, so a four-digit year keeps only
                     // its last two digits. A year text shorter than two characters throws here and
@@ -378,7 +378,7 @@ namespace main
                     A1 += "// Установка даты\nds1307_write_data(1, " + DS1307_day.Text + ", " + DS1307_month.Text +", "+DS1307_year.Text.Remove(0,2)+ ");\n";
                 }
                 // Установка времени
-                if (DS1302_time_OnOff.Checked)
+                if (DS1307_time_OnOff.Checked)
                 {
                     // Hour and minute go in as typed, with 24-hour mode and seconds fixed at 0.
                     A1 += "// Установка времени\nds1307_write_time(DS1307_24, " + DS1307_hour.Text + ", " + DS1307_minute.Text+", 0);\n";
@@ -647,7 +647,7 @@ namespace main
             // D:\work\led\led\main\main.c.
             string path = File_path.Text + "\\" + Project_Name.Text + "\\" + Project_Name.Text + "\\main\\main.c";
             // Создаем файл main_init.h
-            CreatMainInin();
+            CreateMainInit();
             
             // Записям код в файл
             FileWrite(path, A3);

@@ -90,7 +90,7 @@ namespace main
         }
 
         // Создает общую папку и папку проекта
-        private string CreatDir(string name)
+        private string CreateDir(string name)
         {
             string dirName = File_path.Text + @"\" + name; // Путь к Директории
             string newName =File_path.Text + @"\" + name + @"\" + name + @"\main\axlib";
@@ -110,9 +110,8 @@ namespace main
         // Запись файла
         private void FileWrite(string name, string text)
         {
-            Encoding utf8NE = Encoding.GetEncoding(1251);
-            FileInfo file = new FileInfo(name);
-            using (StreamWriter exFile = new StreamWriter(name, false, utf8NE))
+            Encoding cp1251 = Encoding.GetEncoding(1251);
+            using (StreamWriter exFile = new StreamWriter(name, false, cp1251))
             {
                 exFile.Write(text);
             }
@@ -307,7 +306,7 @@ EndGlobal
         }
 
         // Создаеи файл инициализации
-        private void CreatMainInin()
+        private void CreateMainInit()
         {
             string Dis_Path = File_path.Text + @"\" + Project_Name.Text + @"\" + Project_Name.Text + @"\main\main_init.h";
 			    string Text = "";

@@ -254,7 +254,7 @@ namespace main
         /// compared exactly. Anything other than "A" to "D", such as an empty or lower-case value,
         /// runs no refresh and leaves the boxes as they were.
         /// </summary>
-        private void TFT_ST7735_rs_port_all()
+        private void TFT_ST7735_cs_port_all()
         {
             if (ST7735_port_CS.Text == "A") TFT_ST7735_cs_port_A_test("TFTCS");
             if (ST7735_port_CS.Text == "B") TFT_ST7735_cs_port_B_test("TFTCS");
@@ -288,7 +288,7 @@ namespace main
         /// </summary>
         private void TFT_ST7735_port_test_all()
         {
-            TFT_ST7735_rs_port_all();
+            TFT_ST7735_cs_port_all();
             TFT_ST7735_a0_port_all();
             TFT_ST7735_res_port_all();
         }

@@ -122,7 +122,7 @@ namespace main
         /// Unchecks all eight buttons and leaves Enabled as it is. Each button that was checked
         /// raises CheckedChanged.
         /// </summary>
-        private void W1_reser_pins()
+        private void W1_reset_pins()
         {
             W1_pin_0.Checked = false;
             W1_pin_1.Checked = false;
@@ -136,7 +136,7 @@ namespace main
 
         /// <summary>
         /// Only Enabled changes here. A button that was checked stays checked, so clearing it takes
-        /// W1_reser_pins as well.
+        /// W1_reset_pins as well.
         /// </summary>
         private void W1_on_pins()
         {

@@ -487,13 +487,13 @@ namespace main
             }
         }
         //-------------------------------------------------------------
-        private void W1_OnOff_CheckedChanged_1(object sender, System.EventArgs e)
+        private void W1_OnOff_CheckedChanged(object sender, System.EventArgs e)
         {
             if (W1_OnOff.Checked == true)
             {
                 W1_port.Enabled = true;
                 //-----------
-                W1_reser_pins();
+                W1_reset_pins();
                 W1_on_pins();
                 if (W1_port.Text == "A") W1_port_A_test("1W");
                 if (W1_port.Text == "B") W1_port_B_test("1W");
@@ -520,7 +520,7 @@ namespace main
             {
                 W1_port.Enabled = false;
                 //-----------
-                W1_reser_pins();
+                W1_reset_pins();
                 W1_off_pins();
                 //------------
                 DS1820_OnOff.Enabled = false;
@@ -723,7 +723,7 @@ namespace main
             }
         }
         //------------------------------------------------------------
-        private void ADC_OnOff_CheckedChanged_1(object sender, System.EventArgs e)
+        private void ADC_OnOff_CheckedChanged(object sender, System.EventArgs e)
         {
             if (ADC_OnOff.Checked == true)
             {
@@ -899,9 +899,9 @@ namespace main
 
             try
             {
-                int num = Convert.ToInt32(T0_Period.Text);
-                if (num > 65535) T0_Period.Text = "65535";
-                if (num == 0) T0_Period.Text = "1";
+                int period = Convert.ToInt32(T0_Period.Text);
+                if (period > 65535) T0_Period.Text = "65535";
+                if (period == 0) T0_Period.Text = "1";
             }
             catch
             {
@@ -915,9 +915,9 @@ namespace main
         {
             try
             {
-                int num = Convert.ToInt32(T1_Period.Text);
-                if (num > 65535) T1_Period.Text = "65535";
-                if (num == 0) T1_Period.Text = "1";
+                int period = Convert.ToInt32(T1_Period.Text);
+                if (period > 65535) T1_Period.Text = "65535";
+                if (period == 0) T1_Period.Text = "1";
             }
             catch
             {
@@ -931,9 +931,9 @@ namespace main
         {
             try
             {
-                int num = Convert.ToInt32(T2_Period.Text);
-                if (num > 65535) T2_Period.Text = "65535";
-                if (num == 0) T2_Period.Text = "1";
+                int period = Convert.ToInt32(T2_Period.Text);
+                if (period > 65535) T2_Period.Text = "65535";
+                if (period == 0) T2_Period.Text = "1";
             }
             catch
             {
@@ -947,9 +947,9 @@ namespace main
         {
             try
             {
-                int num = Convert.ToInt32(T3_Period.Text);
-                if (num > 65535) T3_Period.Text = "65535";
-                if (num == 0) T3_Period.Text = "1";
+                int period = Convert.ToInt32(T3_Period.Text);
+                if (period > 65535) T3_Period.Text = "65535";
+                if (period == 0) T3_Period.Text = "1";
             }
             catch
             {
@@ -963,9 +963,9 @@ namespace main
         {
             try
             {
-                int num = Convert.ToInt32(T4_Period.Text);
-                if (num > 65535) T4_Period.Text = "65535";
-                if (num == 0) T4_Period.Text = "1";
+                int period = Convert.ToInt32(T4_Period.Text);
+                if (period > 65535) T4_Period.Text = "65535";
+                if (period == 0) T4_Period.Text = "1";
             }
             catch
             {
@@ -979,9 +979,9 @@ namespace main
         {
             try
             {
-                int num = Convert.ToInt32(T5_Period.Text);
-                if (num > 65535) T5_Period.Text = "65535";
-                if (num == 0) T5_Period.Text = "1";
+                int period = Convert.ToInt32(T5_Period.Text);
+                if (period > 65535) T5_Period.Text = "65535";
+                if (period == 0) T5_Period.Text = "1";
             }
             catch
             {
@@ -995,9 +995,9 @@ namespace main
         {
             try
             {
-                int num = Convert.ToInt32(T6_Period.Text);
-                if (num > 65535) T6_Period.Text = "65535";
-                if (num == 0) T6_Period.Text = "1";
+                int period = Convert.ToInt32(T6_Period.Text);
+                if (period > 65535) T6_Period.Text = "65535";
+                if (period == 0) T6_Period.Text = "1";
             }
             catch
             {
@@ -1011,9 +1011,9 @@ namespace main
         {
             try
             {
-                int num = Convert.ToInt32(T7_Period.Text);
-                if (num > 65535) T7_Period.Text = "65535";
-                if (num == 0) T7_Period.Text = "1";
+                int period = Convert.ToInt32(T7_Period.Text);
+                if (period > 65535) T7_Period.Text = "65535";
+                if (period == 0) T7_Period.Text = "1";
             }
             catch
             {
@@ -1023,7 +1023,7 @@ namespace main
             //--------------------
         }
         //--------------------------------------------------
-        private void LCD_OnOff_CheckedChanged_1(object sender, System.EventArgs e)
+        private void LCD_OnOff_CheckedChanged(object sender, System.EventArgs e)
         {
             if (LCD_OnOff.Checked == true)
             {

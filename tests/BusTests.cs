@@ -74,11 +74,11 @@ namespace main.Tests
                 form.Check("I2C_OnOff");
                 form.Check("DS1307_OnOff");
                 form.Select("DS1307_level", "1");
-                form.Check("DS1302_data_OnOff");
+                form.Check("DS1307_data_OnOff");
                 form.Get<TextBox>("DS1307_day").Text = "13";
                 form.Get<TextBox>("DS1307_month").Text = "12";
                 form.Get<TextBox>("DS1307_year").Text = "2026";
-                form.Check("DS1302_time_OnOff");
+                form.Check("DS1307_time_OnOff");
                 form.Get<TextBox>("DS1307_hour").Text = "10";
                 form.Get<TextBox>("DS1307_minute").Text = "5";
                 string folder = Ui.NewFolder();
@@ -164,7 +164,7 @@ namespace main.Tests
                 form.Check("I2C_scl_bit_0");
                 form.Check("AT24Cx_OnOff");
                 form.Check(clock);
-                form.Check(clock == "DS1307_OnOff" ? "DS1302_data_OnOff" : "DS3231_data_OnOff");
+                form.Check(clock == "DS1307_OnOff" ? "DS1307_data_OnOff" : "DS3231_data_OnOff");
                 form.Check("W1_OnOff");
                 form.Check("W1_pin_2");
                 form.Check("DS1820_OnOff");

@@ -21,9 +21,9 @@ namespace main.Tests
                 Assert.Equal("0xE1", form.Controls.Find("FUSE_bit", true)[0].Text);
                 Assert.False(form.Controls.Find("PA0", true)[0].Enabled);
                 Assert.NotNull(((PictureBox)form.Controls.Find("Pic_MK", true)[0]).Image);
-                foreach (var name in new[] { "Project_Name", "File_path", "button1", "Projecr_go" })
+                foreach (var name in new[] { "Project_Name", "File_path", "button1", "Project_go" })
                     Assert.Single(form.Controls.Find(name, true));
-                Assert.Equal("Создать", form.Controls.Find("Projecr_go", true)[0].Text);
+                Assert.Equal("Создать", form.Controls.Find("Project_go", true)[0].Text);
             }
         }
     }

@@ -100,7 +100,7 @@ namespace main.Tests
         {
             form.Get<TextBox>("File_path").Text = folder;
             form.Get<TextBox>("Project_Name").Text = name;
-            form.Get<Button>("Projecr_go").PerformClick();
+            form.Get<Button>("Project_go").PerformClick();
             return Path.Combine(folder, name, name, "main");
         }
 
